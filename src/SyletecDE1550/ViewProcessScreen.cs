@@ -7,7 +7,6 @@ namespace DE_1550
 {
     public partial class ViewProcessScreen : UserControl
     {
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// View.
