@@ -1,13 +1,29 @@
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace DE_1550.Tests
 {
     public class ConfigFileTests
     {
+        // the default files read through ConfigFile and written back give the same lines,
+        // but the time and date lines 113 and 114
         [Fact]
-        public void Placeholder()
+        public void DefaultFilesWriteBackTheSameLines()
         {
-            Assert.Equal("pgd", Globals.DispExt);
+            var config = new ConfigFile();
+            Assert.Equal(36, config.Channels.Count);
+
+            config.WriteDispLines();
+            config.WriteTermLines();
+            config.WriteAFRLines();
+
+            var disp = File.ReadAllLines(Path.Combine("Configuration Files", "DEFAULT.pgd"));
+            Assert.Equal(Globals.DISP_FILE_LEN, config.DispLines.Count);
+            Assert.Equal(disp.Where(l => !l.StartsWith(">(113") && !l.StartsWith(">(114")),
+                config.DispLines.Where(l => !l.StartsWith(">(113") && !l.StartsWith(">(114")));
+            Assert.Equal(File.ReadAllLines(Path.Combine("Configuration Files", "DEFAULT.trd")), config.TermLines);
+            Assert.Equal(File.ReadAllLines(Path.Combine("Configuration Files", "DEFAULT.afd")), config.AFRLines);
         }
     }
 }
