@@ -2,6 +2,9 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
+// WinForms under Mono runs one test at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DE_1550.Tests
 {
     public class ConfigFileTests
