@@ -876,6 +876,8 @@ namespace DE_1550
                 foreach (DataGridViewColumn dgvGridCol in dataGridViewChannels.Columns)
                 {
                     iTotalWidthChan += dgvGridCol.Width;
+                    dgvGridCol.DefaultCellStyle.Font = dataGridViewChannels.DefaultCellStyle.Font; // Mono's column style inherits nothing from its grid
+                    dgvGridCol.DefaultCellStyle.ForeColor = dataGridViewChannels.DefaultCellStyle.ForeColor;
                 }
 
                 // Calculating Total Width
@@ -883,6 +885,8 @@ namespace DE_1550
                 foreach (DataGridViewColumn dgvGridCol in dataGridViewUnit.Columns)
                 {
                     iTotalWidthUnit += dgvGridCol.Width;
+                    dgvGridCol.DefaultCellStyle.Font = dataGridViewUnit.DefaultCellStyle.Font; // Mono's column style inherits nothing from its grid
+                    dgvGridCol.DefaultCellStyle.ForeColor = dataGridViewUnit.DefaultCellStyle.ForeColor;
                 }
 
                 // Calculating Total Width
@@ -890,6 +894,8 @@ namespace DE_1550
                 foreach (DataGridViewColumn dgvGridCol in dataGridViewProcScreens.Columns)
                 {
                     iTotalWidthViewScreens += dgvGridCol.Width;
+                    dgvGridCol.DefaultCellStyle.Font = dataGridViewProcScreens.DefaultCellStyle.Font; // Mono's column style inherits nothing from its grid
+                    dgvGridCol.DefaultCellStyle.ForeColor = dataGridViewProcScreens.DefaultCellStyle.ForeColor;
                 }
             }
             catch (Exception ex)
@@ -908,6 +914,9 @@ namespace DE_1550
                 // character widths are calculated relative to printable width (here called e.MarginBounds.width)
                 // so that text is not truncated when printed
 
+                // Mono places text in points whatever the page unit: draw in points, scaled to the hundredths of an inch of MarginBounds
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
                 int iLeftMargin = e.MarginBounds.Left; // set top left corner to match panel position
                 int iTopMargin = e.MarginBounds.Top;
                 bool bMorePagesToPrint = false;
