@@ -915,8 +915,11 @@ namespace DE_1550
                 // so that text is not truncated when printed
 
                 // Mono places text in points whatever the page unit: draw in points, scaled to the hundredths of an inch of MarginBounds
-                e.Graphics.PageUnit = GraphicsUnit.Point;
-                e.Graphics.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+                }
                 int iLeftMargin = e.MarginBounds.Left; // set top left corner to match panel position
                 int iTopMargin = e.MarginBounds.Top;
                 bool bMorePagesToPrint = false;
