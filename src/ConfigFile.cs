@@ -2141,7 +2141,7 @@ namespace DE_1550
             SaveFileDialog fileDialog = new SaveFileDialog();
             string ext = "DE disp files (*." + Globals.DispExt + ")|*." + Globals.DispExt;
             fileDialog.Filter = ext;
-            fileDialog.InitialDirectory = this.DispFileName.Substring(0, this.DispFileName.LastIndexOf('\\'));
+            fileDialog.InitialDirectory = this.DispFileName.Substring(0, this.DispFileName.LastIndexOfAny(new[] { '\\', '/' }));
 
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {

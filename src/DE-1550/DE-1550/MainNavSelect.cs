@@ -40,7 +40,7 @@ namespace DE_1550
             config.ProgressChanged += Tool_ProgressChanged;
             configFromUnit.ProgressChanged += Tool_ProgressChanged;
 
-            int ct = config.DispFileName.LastIndexOf(@"\") + 1;
+            int ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
             this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
 
             progBarState = PROGRAMMING;
@@ -136,13 +136,13 @@ namespace DE_1550
             //main loop for all configuration, passes config object reference to other screens
             chan = new ConfigureAll(this.config);
 
-            int ct = config.DispFileName.LastIndexOf(@"\") + 1;
+            int ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
             this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
             chan.Text = "Configuration : " + config.DispFileName.Substring(ct);
             chan.ShowDialog();
             config.CopyConfig(chan.config);
             chan.Close();
-            ct = config.DispFileName.LastIndexOf(@"\") + 1;
+            ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
             this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);    
         }
 
@@ -157,13 +157,13 @@ namespace DE_1550
             {
                 //brings to main configuartion screen if succesfully read file
                 chan = new ConfigureAll(this.config);
-                int ct = config.DispFileName.LastIndexOf(@"\") + 1;
+                int ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
                 this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
                 chan.Text = "Configuration : " + config.DispFileName.Substring(ct);
                 chan.ShowDialog();
                 config.CopyConfig(chan.config);
                 chan.Close();
-                ct = config.DispFileName.LastIndexOf(@"\") + 1;
+                ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
                 this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
             }
         }
@@ -206,7 +206,7 @@ namespace DE_1550
                         chan.ShowDialog();
                         config.CopyConfig(chan.config);
                         chan.Close();
-                        int ct = config.DispFileName.LastIndexOf(@"\") + 1;
+                        int ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
                         this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
                         toolStripStatusLabelProgramming.Text = "Loaded";
                     }
@@ -232,7 +232,7 @@ namespace DE_1550
             if(config.openFile(true))
             {
                 //gets just the file name to set as the title text
-                int ct = config.DispFileName.LastIndexOf(@"\") + 1;
+                int ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
                 this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
 
                 if (MessageBox.Show("You are about to configure the DE-1550. Make sure the unit is in Manual Stop. Is it safe to continue?", "Programming Unit", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
