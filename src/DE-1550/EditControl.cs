@@ -72,6 +72,7 @@ namespace DE_1550
         public EditControls()
         {
             InitializeComponent();
+            Utilities.MonoLayout.ScaleTables(this, 16F, 31F);
 
             FieldLowRange = -9999;
             FieldHiRange = 9999;

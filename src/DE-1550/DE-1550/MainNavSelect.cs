@@ -31,6 +31,7 @@ namespace DE_1550
         public MainNavSelect()
         {
             InitializeComponent();
+            Utilities.MonoLayout.ScaleTables(this, 16F, 31F);
 
             Size = new System.Drawing.Size(980, 660);
 

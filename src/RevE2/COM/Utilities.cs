@@ -67,3 +67,37 @@ namespace DE_1550.Utilities
         }
     }
 }
+
+namespace DE_1550.Utilities
+{
+    /// <summary>
+    /// Mono scales a container's controls from its design font, as .NET does, but not the
+    /// absolute row and column sizes of its table layout panels: scales those as .NET would,
+    /// from the AutoScaleDimensions the container was designed with.
+    /// </summary>
+    public class MonoLayout
+    {
+        public static void ScaleTables(System.Windows.Forms.ContainerControl container, float designWidth, float designHeight)
+        {
+            if (System.Type.GetType("Mono.Runtime") == null) return;
+            ScaleChildTables(container, container.CurrentAutoScaleDimensions.Width / designWidth,
+                container.CurrentAutoScaleDimensions.Height / designHeight);
+        }
+
+        private static void ScaleChildTables(System.Windows.Forms.Control parent, float width, float height)
+        {
+            foreach (System.Windows.Forms.Control c in parent.Controls)
+            {
+                var table = c as System.Windows.Forms.TableLayoutPanel;
+                if (table != null)
+                {
+                    foreach (System.Windows.Forms.ColumnStyle s in table.ColumnStyles)
+                        if (s.SizeType == System.Windows.Forms.SizeType.Absolute) s.Width *= width;
+                    foreach (System.Windows.Forms.RowStyle s in table.RowStyles)
+                        if (s.SizeType == System.Windows.Forms.SizeType.Absolute) s.Height *= height;
+                }
+                if (!(c is System.Windows.Forms.ContainerControl)) ScaleChildTables(c, width, height);
+            }
+        }
+    }
+}

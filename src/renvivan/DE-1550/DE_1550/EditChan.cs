@@ -93,6 +93,7 @@ namespace DE_1550
         public EditChan(int chan, int type = -1)
         {
             InitializeComponent();
+            Utilities.MonoLayout.ScaleTables(this, 16F, 31F);
             HeightRef = 233; //default height
             channelRef = chan;
             channelType = type;
