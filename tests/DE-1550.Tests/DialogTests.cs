@@ -5,6 +5,15 @@ namespace DE_1550.Tests
     public class DialogTests
     {
         [Fact]
+        public void MainWindowOpensOnTheDefaultFile()
+        {
+            using (var main = new MainNavSelect())
+            {
+                Assert.Equal("DE-1550 : DEFAULT.pgd", main.Text);
+            }
+        }
+
+        [Fact]
         public void ConfigSetupPreselectsTheSerialComSetup()
         {
             var serial = new SerialCom { Baudrate = 19200, Dlen = 7, Parity = 'E', Stop = 1.5F, Flow = "XON/XOFF" };

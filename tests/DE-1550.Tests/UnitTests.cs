@@ -14,6 +14,8 @@ namespace DE_1550.Tests
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         private Process unit;
+        // the commands the stand-in printed
+        public List<string> Received = new List<string>();
 
         public UnitFixture()
         {
@@ -30,7 +32,7 @@ namespace DE_1550.Tests
             unit.StartInfo = new ProcessStartInfo("bash", Path.Combine(Root, "stubs/start-unit.sh") + " " + options);
             unit.StartInfo.UseShellExecute = false;
             unit.StartInfo.RedirectStandardOutput = true;
-            unit.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("DE-1550 stand-in ready")) ready.Set(); };
+            unit.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("DE-1550 stand-in ready")) ready.Set(); else if (e.Data != null) lock (Received) Received.Add(e.Data); };
             unit.Start();
             unit.BeginOutputReadLine();
             Assert.True(ready.WaitOne(120000));
@@ -141,6 +143,29 @@ namespace DE_1550.Tests
             Assert.Equal("SUCTION", fromUnit.Unit.HomeScreen[0].Label.Trim());
             Assert.Equal("11", fromUnit.Unit.ViewScreen[1].Chan);
             Assert.Equal("ENG TEMP", fromUnit.Unit.ViewScreen[1].Label.Trim());
+        }
+
+        [Fact]
+        public void SleepAndWakeChangeTheHomeScreen()
+        {
+            Assert.True(Globals.serial.DESleep());
+            Globals.serial.transmitLine(Globals.ReadDisp20Char);
+            Assert.StartsWith("WARNING", Globals.serial.readLine());
+            Assert.True(Globals.serial.DEAwake());
+            Globals.serial.transmitLine(Globals.ReadDisp20Char);
+            Assert.Contains("MANUAL STOP", Globals.serial.readLine());
+        }
+
+        [Fact]
+        public void CalibrationReachesTheUnit()
+        {
+            string line;
+            using (var cal = new Calibrate())
+                line = cal.CalLine();
+            Assert.Equal(-1, Globals.serial.TransmitFile(new List<string> { ">(00T ON)", line, ">(00T OFF)" }));
+            Thread.Sleep(500);
+            lock (unit.Received)
+                Assert.Equal(new[] { ">(00T ON)", line, ">(00T OFF)" }, unit.Received.Skip(unit.Received.Count - 3));
         }
     }
 }
