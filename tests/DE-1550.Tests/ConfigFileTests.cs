@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using Xunit;
 
 // WinForms under Mono runs one test at a time
@@ -23,8 +22,7 @@ namespace DE_1550.Tests
 
             var disp = File.ReadAllLines(Path.Combine("Configuration Files", "DEFAULT.pgd"));
             Assert.Equal(Globals.DISP_FILE_LEN, config.DispLines.Count);
-            Assert.Equal(disp.Where(l => !l.StartsWith(">(113") && !l.StartsWith(">(114")),
-                config.DispLines.Where(l => !l.StartsWith(">(113") && !l.StartsWith(">(114")));
+            Assert.Equal(UnitTests.Kept(disp), UnitTests.Kept(config.DispLines));
             Assert.Equal(File.ReadAllLines(Path.Combine("Configuration Files", "DEFAULT.trd")), config.TermLines);
             Assert.Equal(File.ReadAllLines(Path.Combine("Configuration Files", "DEFAULT.afd")), config.AFRLines);
         }

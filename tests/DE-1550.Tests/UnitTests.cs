@@ -86,7 +86,7 @@ namespace DE_1550.Tests
         }
 
         // all but the lines of the time and date of programming
-        private static IEnumerable<string> Kept(List<string> lines)
+        internal static IEnumerable<string> Kept(IEnumerable<string> lines)
         {
             return lines.Where(l => !l.StartsWith(">(113") && !l.StartsWith(">(114"));
         }
