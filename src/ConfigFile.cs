@@ -366,15 +366,15 @@ namespace DE_1550
                 tmp = Globals.serial.readLine();
                 tmp = ModASCII.replace(tmp, '\0', ' ');
 
-                Debug.WriteLine((int)tmp[38]);
-                Debug.WriteLine(tmp[38]);
-
-                tmp = ModASCII.replace(tmp, '?', 'ß');
-
                 if (tmp.Length < 64)
                 {
                     return false;
                 }
+
+                Debug.WriteLine((int)tmp[38]);
+                Debug.WriteLine(tmp[38]);
+
+                tmp = ModASCII.replace(tmp, '?', 'ß');
 
                 Debug.WriteLine(tmp);
                 Debug.WriteLine(tmp.Substring(14, 1));
@@ -709,9 +709,9 @@ namespace DE_1550
                 if (!double.TryParse(tmp1, out Channels[j].LowSensorRange) ||
                     !double.TryParse(tmp2, out Channels[j].HighSensorRange)) return false;
 
-                Channels[j].SensorType = Globals.getTypeFromRange(Channels[j].LowSensorRange, Channels[j].HighSensorRange);
+                Channels[j].SensorType = Globals.getTypeFromRange(Channels[j].LowSensorRange, Channels[j].HighSensorRange, Channels[j].UnitsStr);
 
-                int units = Globals.getUnitsFromRange(Channels[j].LowSensorRange, Channels[j].HighSensorRange);
+                int units = Globals.getUnitsFromRange(Channels[j].LowSensorRange, Channels[j].HighSensorRange, Channels[j].UnitsStr);
 
                 if ((units == 4) && (Channels[j].UnitsStr.ToUpper().Trim().Equals("PSIG")))
                     units = 2;
@@ -777,14 +777,15 @@ namespace DE_1550
                 line = ">(00TRX " + i.ToString("000") + ")";
                 if (!Globals.serial.transmitLine(line)) return false;       // send request for term memory
                 tmp1 = Globals.serial.readLine();
-                tmp1_l = tmp1.Substring(5, 3);
-                tmp1_h = tmp1.Substring(9, 3);
 
                 line = ">(00TRX " + (i+1).ToString("000") + ")";
                 if (!Globals.serial.transmitLine(line)) return false;       // send request for term memory
                 tmp2 = Globals.serial.readLine();
 
                 if (tmp1.Length < 13 || tmp2.Length < 13) return false;
+
+                tmp1_l = tmp1.Substring(5, 3);
+                tmp1_h = tmp1.Substring(9, 3);
 
                 string tmp2_l, tmp2_h;
                 tmp2_l = tmp2.Substring(5, 3);
@@ -1224,10 +1225,10 @@ namespace DE_1550
                 Channels[channel].CalVoltHigh = Globals.BytesToUnsigned(tmparr[5], tmparr[4]);
                 Channels[channel].CalVoltLow = Globals.BytesToUnsigned(tmparr[9], tmparr[8]);
 
-                Channels[channel].SensorType = Globals.getTypeFromRange(Channels[channel].LowSensorRange, Channels[channel].HighSensorRange);
+                Channels[channel].SensorType = Globals.getTypeFromRange(Channels[channel].LowSensorRange, Channels[channel].HighSensorRange, Channels[channel].UnitsStr);
 
                 
-                int units = Globals.getUnitsFromRange(Channels[channel].LowSensorRange, Channels[channel].HighSensorRange);
+                int units = Globals.getUnitsFromRange(Channels[channel].LowSensorRange, Channels[channel].HighSensorRange, Channels[channel].UnitsStr);
 
                 if ((units == 4) && (Channels[channel].UnitsStr.ToUpper().Trim().Equals("PSIG")))
                     units = 2;
@@ -1489,11 +1490,11 @@ namespace DE_1550
                     Meters.Add(new Meter());
                     Meters.Add(new Meter());
 
-                    Meters[lineNum - 72].Time = DispLines[i].Substring(7, 5);
-                    Meters[lineNum - 72].Label = DispLines[i].Substring(13, 20);
+                    Meters[(lineNum - 72) * 2].Time = DispLines[i].Substring(7, 5);
+                    Meters[(lineNum - 72) * 2].Label = DispLines[i].Substring(13, 20);
 
-                    Meters[lineNum - 71].Time = DispLines[i].Substring(34, 5);
-                    Meters[lineNum - 71].Label = DispLines[i].Substring(40, 20);
+                    Meters[(lineNum - 72) * 2 + 1].Time = DispLines[i].Substring(34, 5);
+                    Meters[(lineNum - 72) * 2 + 1].Label = DispLines[i].Substring(40, 20);
                 }
                 else if (lineNum == 78)
                 {
@@ -1513,7 +1514,7 @@ namespace DE_1550
                     if (DispLines[i].Length < 48)
                         Controls.LinearSpeedPermissiveCh = 5;
                     // could be one or two digits
-                    if (DispLines[i].Trim().Length == 48)
+                    else if (DispLines[i].Trim().Length == 48)
                     {
                         if (!int.TryParse(DispLines[i].Substring(46, 1), out Controls.LinearSpeedPermissiveCh))
                             Controls.LinearSpeedPermissiveCh = 5;   // ai_spd
@@ -1739,9 +1740,9 @@ namespace DE_1550
                             !double.TryParse(high_sensor, out Channels[chan + 8].HighSensorRange))
                             return false;
 
-                        Channels[chan + 8].SensorType = Globals.getTypeFromRange(Channels[chan + 8].LowSensorRange, Channels[chan + 8].HighSensorRange);
+                        Channels[chan + 8].SensorType = Globals.getTypeFromRange(Channels[chan + 8].LowSensorRange, Channels[chan + 8].HighSensorRange, Channels[chan + 8].UnitsStr);
 
-                        int units = Globals.getUnitsFromRange(Channels[chan + 8].LowSensorRange, Channels[chan + 8].HighSensorRange);
+                        int units = Globals.getUnitsFromRange(Channels[chan + 8].LowSensorRange, Channels[chan + 8].HighSensorRange, Channels[chan + 8].UnitsStr);
 
                         if ((units == 4) && (Channels[chan + 8].UnitsStr.ToUpper().Trim().Equals("PSIG")))
                             units = 2;
@@ -1952,9 +1953,9 @@ namespace DE_1550
                             tmp1 = Globals.BytesToSignedStr(low, high, Channels[chan].DecPlaces);
                             if (!double.TryParse(tmp1, out Channels[chan].HighSensorRange)) return false;
 
-                            Channels[chan].SensorType = Globals.getTypeFromRange(Channels[chan].LowSensorRange, Channels[chan].HighSensorRange);
+                            Channels[chan].SensorType = Globals.getTypeFromRange(Channels[chan].LowSensorRange, Channels[chan].HighSensorRange, Channels[chan].UnitsStr);
 
-                            int units = Globals.getUnitsFromRange(Channels[chan].LowSensorRange, Channels[chan].HighSensorRange);
+                            int units = Globals.getUnitsFromRange(Channels[chan].LowSensorRange, Channels[chan].HighSensorRange, Channels[chan].UnitsStr);
 
                             if ((units == 4) && (Channels[chan].UnitsStr.ToUpper().Trim().Equals("PSIG")))
                                 units = 2;
@@ -2215,9 +2216,9 @@ namespace DE_1550
                     }
                     else if (lineNum >= 72 && lineNum <= 77)
                     {
-                        DispLines[i] = DispLines[i].Substring(0, 7) + Meters[lineNum - 72].Time + " " +
-                            Meters[lineNum - 72].Label.PadRight(21, ' ') + Meters[lineNum - 71].Time + " " +
-                            Meters[lineNum - 71].Label.PadRight(20, ' ') + ")";
+                        DispLines[i] = DispLines[i].Substring(0, 7) + Meters[(lineNum - 72) * 2].Time + " " +
+                            Meters[(lineNum - 72) * 2].Label.PadRight(21, ' ') + Meters[(lineNum - 72) * 2 + 1].Time + " " +
+                            Meters[(lineNum - 72) * 2 + 1].Label.PadRight(20, ' ') + ")";
                     }
                     else if (lineNum == 78)
                     {

@@ -656,7 +656,7 @@ namespace DE_1550
             if (!Globals.RPMChangeLookup.TryGetValue(valLookupIdx, out val))
             {
 
-                    RPMChangePerSec = Globals.RPMChangeLookup.Keys.ElementAt(0);
+                    RPMChangePerSec = Globals.RPMChangeLookup.Values.ElementAt(0);
                     comboBoxRPMChange.SelectedIndex = 0;
                 
             }
@@ -819,7 +819,7 @@ namespace DE_1550
 
         public bool ValidateLinear()
         {
-            if (LinearVarHi < LinearVarLow)
+            if (LinearVarHi <= LinearVarLow)
             {
                 MessageBox.Show("Linear Speed Setpoint Control Low Var must be less than the Hi Var.", "Invalid Parameter", MessageBoxButtons.OK);
                 maskedTextBoxLinearLowVar.Focus();

@@ -844,6 +844,7 @@ namespace DE_1550
                 this.printDocument1.DocumentName = "DE-1550: " + config.Unit.DatalogLabel;
                 this.printDocument1.Print();
             }
+            printDialog1.Dispose();
         }
 
         /// <summary>

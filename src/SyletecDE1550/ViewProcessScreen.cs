@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DE_1550
@@ -214,7 +215,7 @@ namespace DE_1550
             
             this.LoadComboBoxes();
 
-            foreach (var cb in homeLabelsFull_Combo)
+            foreach (var cb in homeLabelsFull_Combo.Concat(viewLabelsFull_Combo))
             {
                 var idx = cb.SelectedIndex;
                 cb.SelectedIndex = -1;

@@ -15,7 +15,13 @@ namespace DE_1550.Tests
             chan.SetType(Globals.CH_AI);
             chan.SetLabel("SUCTION");
             chan.SetLowSetpoint(12.5);
+            Assert.False(chan.ValidateSetpoint(""));    // a cleared setpoint field
+            EditChan bar = Field<List<EditChan>>(edit, "editChans")[9];
+            bar.SetType(Globals.CH_AI);
+            bar.SetSensor(Globals.PSI5000);
+            bar.SetUnitsAndMask(Globals.BAR);
             Field<EditControls>(edit, "editControls").SetIdle(650);
+            Field<EditControls>(edit, "editControls").SetRPMChange(-1);     // no rate selected
             Field<EditUnitParams>(edit, "editUnitParams").SetNode(7);
             ViewProcessScreen screens = Field<ViewProcessScreen>(edit, "viewProcessScreen");
             screens.SetHomeChannel(0, Globals.VIEW_PROC_RUNTIME_HRS);
@@ -41,6 +47,9 @@ namespace DE_1550.Tests
             Assert.Equal("SUCTION", chan.Label);
             Assert.Equal("+012.5", chan.LowSafetySP);
             Assert.Equal("PSIG", saved.Channels[8].UnitsStr);
+            Assert.Equal(Globals.PSI5000, saved.Channels[9].SensorType);
+            Assert.Equal(Globals.BAR, saved.Channels[9].SensorUnits);
+            Assert.Equal(25, saved.Controls.RPMChange);
             Assert.Equal(650, Field<EditControls>(loaded, "editControls").IdleSpeed);
             Assert.Equal(7, Field<EditUnitParams>(loaded, "editUnitParams").Node3);
             Assert.Equal("HOURS", Field<ViewProcessScreen>(loaded, "viewProcessScreen").HomeLabelsShort_Str[0]);

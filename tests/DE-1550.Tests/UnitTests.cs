@@ -148,6 +148,8 @@ namespace DE_1550.Tests
         [Fact]
         public void SleepAndWakeChangeTheHomeScreen()
         {
+            new SerialCom();    // as the port dialog's
+            Assert.True(Globals.serial.isConnected());
             Assert.True(Globals.serial.DESleep());
             Globals.serial.transmitLine(Globals.ReadDisp20Char);
             Assert.StartsWith("WARNING", Globals.serial.readLine());

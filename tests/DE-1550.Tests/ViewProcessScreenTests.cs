@@ -27,6 +27,12 @@ namespace DE_1550.Tests
             Assert.Equal("32", view.ViewChannels_Str[4]);
             Assert.Equal("SPEED", view.ViewLabelsFull_Str[4]);
             Assert.Equal("SPEED RPM", view.ViewLabelsShort_Str[4]);
+
+            // the channel's label changed in the channel editor
+            chans[24].Label = "ENGINE SPEED";
+            view.UpdateChannels(chans);
+            Assert.Equal("ENGINE SPEED", combo.Text);
+            Assert.Equal("ENGINE SPEED", view.ViewLabelsFull_Str[4]);
         }
     }
 }

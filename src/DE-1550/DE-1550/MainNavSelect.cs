@@ -142,7 +142,7 @@ namespace DE_1550
             chan.Text = "Configuration : " + config.DispFileName.Substring(ct);
             chan.ShowDialog();
             config.CopyConfig(chan.config);
-            chan.Close();
+            chan.Dispose();
             ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
             this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);    
         }
@@ -163,7 +163,7 @@ namespace DE_1550
                 chan.Text = "Configuration : " + config.DispFileName.Substring(ct);
                 chan.ShowDialog();
                 config.CopyConfig(chan.config);
-                chan.Close();
+                chan.Dispose();
                 ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
                 this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
             }
@@ -206,7 +206,7 @@ namespace DE_1550
                         chan.Text = "Configuration : Loaded from Unit";
                         chan.ShowDialog();
                         config.CopyConfig(chan.config);
-                        chan.Close();
+                        chan.Dispose();
                         int ct = config.DispFileName.LastIndexOfAny(new[] { '\\', '/' }) + 1;
                         this.Text = "DE-1550 : " + config.DispFileName.Substring(ct);
                         toolStripStatusLabelProgramming.Text = "Loaded";
@@ -345,6 +345,12 @@ namespace DE_1550
                                                 MessageBox.Show("Unable to verify memory on DE-1550. Please ensure proper setup and try reprogramming. If problem continues, please contact support.", "Programming Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             }
                                         }
+                                        else//could not read the unit back
+                                        {
+                                            Globals.serial.DESleep();
+                                            toolStripStatusLabelProgramming.Text = "Failed to Verify";
+                                            MessageBox.Show("Unable to verify memory on DE-1550. Please ensure proper setup and try reprogramming. If problem continues, please contact support.", "Programming Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                        }
 
                                     }
                                     else//failed to transmit
@@ -419,7 +425,7 @@ namespace DE_1550
             if (setup) {
                 calScreen = new Calibrate();
                 calScreen.ShowDialog();
-                calScreen.Close();
+                calScreen.Dispose();
             }
         }
 

@@ -26,7 +26,7 @@ namespace DE_1550
         public string Flow;
         public int Timeout;
 
-        protected static int connected;
+        protected int connected;
 
         public SerialPort socket;
 
@@ -205,6 +205,7 @@ namespace DE_1550
                     socket.StopBits = SerialCom.getStopBits(Stop);
                     socket.DataBits = Dlen;
                     socket.Handshake = SerialCom.getFlow(Flow);
+                    socket.WriteTimeout = Timeout;
                     socket.Encoding = Encoding.GetEncoding(1252);
                     socket.Open();
                     connected = 2;
@@ -256,7 +257,14 @@ namespace DE_1550
 		            return false;
                 }
             }
-            socket.WriteLine(output);
+            try
+            {
+                socket.WriteLine(output);
+            }
+            catch (TimeoutException)
+            {
+                return false;
+            }
             return true;
         }
 
@@ -383,10 +391,10 @@ namespace DE_1550
 
         public void close()
         {
-            if (SerialCom.connected != 0)
+            if (connected != 0)
             {
                 socket.Close();
-                SerialCom.connected = 0;
+                connected = 0;
             }
         }
 

@@ -70,7 +70,7 @@ namespace DE_1550
 
         public static string GetLevel3()
         {
-            string mmdd = DateTime.Now.ToShortDateString();
+            string mmdd = DateTime.Now.ToString("MM/dd", System.Globalization.CultureInfo.InvariantCulture);
             int mmddNum = 0;
             mmdd = mmdd.Substring(0, 2) + mmdd.Substring(3, 2);
             Int32.TryParse(mmdd, out mmddNum);
@@ -80,7 +80,7 @@ namespace DE_1550
 
         public static string GetLevel4()
         {
-            string mmdd = DateTime.Now.ToShortDateString();
+            string mmdd = DateTime.Now.ToString("M/d", System.Globalization.CultureInfo.InvariantCulture);
             int mmddNum = 0;
             var split = mmdd.Split('/');
             mmdd = split[0] + split[1];
@@ -780,7 +780,7 @@ namespace DE_1550
             return ret;
         }
 
-        public static int getTypeFromRange(double lowRange, double hiRange)
+        public static int getTypeFromRange(double lowRange, double hiRange, string unitsStr)
         {
             int ret = OTHER;
             if (lowRange == -0.862 && hiRange == 4.309)
@@ -791,7 +791,7 @@ namespace DE_1550
             {
                 ret = PSI50;
             }
-            else if (lowRange == -86.2 && hiRange == 430.9)
+            else if (lowRange == -86.2 && hiRange == 430.9 && !unitsStr.ToUpper().Trim().Equals("BAR"))
             {
                 ret = PSI50;
             }
@@ -951,7 +951,7 @@ namespace DE_1550
             return ret;
         }
 
-        public static int getUnitsFromRange(double lowRange, double hiRange)
+        public static int getUnitsFromRange(double lowRange, double hiRange, string unitsStr)
         {
             int ret = OTHER_UNITS;
             if (lowRange == -0.862 && hiRange == 4.309)
@@ -962,7 +962,7 @@ namespace DE_1550
             {
                 ret = HG;
             }
-            else if (lowRange == -86.2 && hiRange == 430.9)
+            else if (lowRange == -86.2 && hiRange == 430.9 && !unitsStr.ToUpper().Trim().Equals("BAR"))
             {
                 ret = KPA;
             }

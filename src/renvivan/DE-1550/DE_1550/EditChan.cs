@@ -391,6 +391,7 @@ namespace DE_1550
 
         public void ChangeChanEdit(int type = -1)
         {
+            channelType = type;
             switch (type)
             {
                 case -1:
@@ -1048,7 +1049,7 @@ namespace DE_1550
                 sp = sp.Substring(1);
             }
             sp = sp.Trim();
-            if(sp.IndexOf('.') == sp.Length - 1)
+            if(sp.Length > 0 && sp.IndexOf('.') == sp.Length - 1)
             {
                 sp = sp.Substring(0, sp.Length - 1).Trim();
             }
