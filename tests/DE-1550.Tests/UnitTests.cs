@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace DE_1550.Tests
@@ -156,6 +157,23 @@ namespace DE_1550.Tests
             Assert.True(Globals.serial.DEAwake());
             Globals.serial.transmitLine(Globals.ReadDisp20Char);
             Assert.Contains("MANUAL STOP", Globals.serial.readLine());
+        }
+
+        [Fact]
+        public void ConnectGivesUpWhenNoUnitAnswers()
+        {
+            string port = Globals.serial.Port + "n";
+            Process pty = Process.Start("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0");
+            while (!File.Exists(port)) Thread.Sleep(100);
+            Globals.serial.close();
+            Globals.serial.Port = port;
+            Globals.serial.Timeout = 500;
+            Task<int> connect = Task.Run(() => Globals.serial.Connect());
+            Assert.True(connect.Wait(30000));
+            Assert.Equal(2, connect.Result);    // "Could not detect the DE-1550 on ..."
+            Globals.serial.Timeout = 3000;
+            pty.Kill();
+            unit.Start("");
         }
 
         [Fact]

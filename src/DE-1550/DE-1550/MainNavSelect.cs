@@ -123,6 +123,7 @@ namespace DE_1550
                     MessageBox.Show(disp, "Connection Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            setup.Dispose();
         }
 
         //Gives user option to create a new file, they then are brought to the ConfigureAll screen

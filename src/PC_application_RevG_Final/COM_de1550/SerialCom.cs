@@ -205,7 +205,7 @@ namespace DE_1550
                     socket.StopBits = SerialCom.getStopBits(Stop);
                     socket.DataBits = Dlen;
                     socket.Handshake = SerialCom.getFlow(Flow);
-                    socket.WriteTimeout = Timeout;
+                    socket.ReadTimeout = socket.WriteTimeout = Timeout;
                     socket.Encoding = Encoding.GetEncoding(1252);
                     socket.Open();
                     connected = 2;
