@@ -172,7 +172,7 @@ namespace DE_1550.Tests
             Assert.True(connect.Wait(30000));
             Assert.Equal(2, connect.Result);    // "Could not detect the DE-1550 on ..."
             Globals.serial.Timeout = 3000;
-            pty.Kill();
+            Process.Start("kill", pty.Id.ToString()).WaitForExit();
             unit.Start("");
         }
 
