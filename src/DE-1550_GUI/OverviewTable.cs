@@ -929,14 +929,15 @@ namespace DE_1550
                 // channels datagridview printing
                 if (bFirstPage && bChannelsPrinting)
                 {
+                    iHeaderHeight = 0;
                     foreach (DataGridViewColumn dgvGridCol in dataGridViewChannels.Columns)
                     {
                         iTmpWidth = (int)(Math.Floor((double)((double)dgvGridCol.Width /
                                     (double)iTotalWidthChan * (double)iTotalWidthChan *
                                     ((double)e.MarginBounds.Width / (double)iTotalWidthChan))));
 
-                        iHeaderHeight = (int)(e.Graphics.MeasureString(dgvGridCol.HeaderText,
-                                    dgvGridCol.InheritedStyle.Font, iTmpWidth).Height);
+                        iHeaderHeight = Math.Max(iHeaderHeight, (int)(e.Graphics.MeasureString(dgvGridCol.HeaderText,
+                                    dgvGridCol.InheritedStyle.Font, iTmpWidth).Height));
 
                         arrColumnLefts.Add(iLeftMargin);
                         arrColumnWidths.Add(iTmpWidth);
@@ -1058,14 +1059,15 @@ namespace DE_1550
                     // unit panel printing
                     if (bFirstPage)
                     {
+                        iHeaderHeight = 0;
                         foreach (DataGridViewColumn dgvGridCol in dataGridViewUnit.Columns)
                         {
                             iTmpWidth = (int)(Math.Floor((double)((double)dgvGridCol.Width /
                                         (double)iTotalWidthUnit * (double)iTotalWidthUnit *
                                         ((double)e.MarginBounds.Width / (double)iTotalWidthUnit))));
 
-                            iHeaderHeight = (int)(e.Graphics.MeasureString(dgvGridCol.HeaderText,
-                                        dgvGridCol.InheritedStyle.Font, iTmpWidth).Height);
+                            iHeaderHeight = Math.Max(iHeaderHeight, (int)(e.Graphics.MeasureString(dgvGridCol.HeaderText,
+                                        dgvGridCol.InheritedStyle.Font, iTmpWidth).Height));
 
                             arrColumnLefts.Add(iLeftMargin);
                             arrColumnWidths.Add(iTmpWidth);
@@ -1178,14 +1180,15 @@ namespace DE_1550
                 {
                     if (bFirstPage)
                     {
+                        iHeaderHeight = 0;
                         foreach (DataGridViewColumn dgvGridCol in dataGridViewProcScreens.Columns)
                         {
                             iTmpWidth = (int)(Math.Floor((double)((double)dgvGridCol.Width /
                                         (double)iTotalWidthViewScreens * (double)iTotalWidthViewScreens *
                                         ((double)e.MarginBounds.Width / (double)iTotalWidthViewScreens))));
 
-                            iHeaderHeight = (int)(e.Graphics.MeasureString(dgvGridCol.HeaderText,
-                                        dgvGridCol.InheritedStyle.Font, iTmpWidth).Height);
+                            iHeaderHeight = Math.Max(iHeaderHeight, (int)(e.Graphics.MeasureString(dgvGridCol.HeaderText,
+                                        dgvGridCol.InheritedStyle.Font, iTmpWidth).Height));
 
                             arrColumnLefts.Add(iLeftMargin);
                             arrColumnWidths.Add(iTmpWidth);
