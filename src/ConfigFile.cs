@@ -147,8 +147,7 @@ namespace DE_1550
             {
                 // *** Set display filename ***
                 OpenFileDialog openFileDialog = new OpenFileDialog();
-                string tmp = "DE disp files (*." + Globals.DispExt + ")|*." + Globals.DispExt;
-                openFileDialog.Filter = tmp;
+                openFileDialog.Filter = "DE disp files (*." + Globals.DispExt + ")|*." + Globals.DispExt;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     DispFileName = openFileDialog.FileName;
@@ -248,9 +247,9 @@ namespace DE_1550
             {
                 if (!this.AFRLines[i].Trim().Equals(compare.AFRLines[i].Trim()))
                 {
-                    int high;
-                    bool _isInt = int.TryParse(this.AFRLines[i].Trim().Substring(8, 2), out high);
-                    if (_isInt && high >= 0 && high <= 11)
+                    int afrLineNum;
+                    bool _isInt = int.TryParse(this.AFRLines[i].Trim().Substring(8, 2), out afrLineNum);
+                    if (_isInt && afrLineNum >= 0 && afrLineNum <= 11)
                     {
                         this.AFRLines[i] = this.AFRLines[i].Trim().Substring(0, 19) + "000 000 000 000 000 000 000 000" + this.AFRLines[i].Trim().Substring(50);
                         compare.AFRLines[i] = compare.AFRLines[i].Trim().Substring(0, 19) + "000 000 000 000 000 000 000 000" + compare.AFRLines[i].Trim().Substring(50);
@@ -263,7 +262,7 @@ namespace DE_1550
                             return false;
                         }
                     }
-                    else if (_isInt && high == 24)
+                    else if (_isInt && afrLineNum == 24)
                     {
                         this.AFRLines[i] = this.AFRLines[i].Trim().Substring(0, 27) + "000 000 000 000 000 000 000 000 000 000 000 000)";
                         compare.AFRLines[i] = compare.AFRLines[i].Trim().Substring(0, 27) + "000 000 000 000 000 000 000 000 000 000 000 000)";
@@ -276,7 +275,7 @@ namespace DE_1550
                             return false;
                         }
                     }
-                    else if (_isInt && high == 25)
+                    else if (_isInt && afrLineNum == 25)
                     {
                         this.AFRLines[i] = ">(00AFR 25 000 060 000 000 000 000 000 000 000 000 000 000 000 000 000 000)";
                         compare.AFRLines[i] = ">(00AFR 25 000 060 000 000 000 000 000 000 000 000 000 000 000 000 000 000)";
@@ -405,9 +404,9 @@ namespace DE_1550
                 if (row >= 20 && row <= 31)
                 {
                     if (Channels[row].Serial)
-                        Channels[row].ChanType = 2;
+                        Channels[row].ChanType = Globals.CH_AI;
                     else
-                        Channels[row].ChanType = 0;
+                        Channels[row].ChanType = Globals.CH_DI;
                 }
 
                 address += 0x40;
@@ -474,9 +473,7 @@ namespace DE_1550
             {
                 return false;
             }
-            int b3 = tmparr[1];
-            int b4 = tmparr[2];
-            Meters[0].Time = ((char)tmparr[0]) + Globals.BytesToUnsigned(b3, b4).ToString("0000");
+            Meters[0].Time = ((char)tmparr[0]) + Globals.BytesToUnsigned(tmparr[1], tmparr[2]).ToString("0000");
 
             address = 0x9C00;       // PID settings and Ign Pickup
             line = ">(" + address.ToString("X").PadLeft(5, '0') + " RX 64)";
@@ -699,12 +696,12 @@ namespace DE_1550
 
                 if (tmp1.Length < 13 || tmp2.Length < 13) return false;
 
-                int hi1, lo1, hi2, lo2;
-                if (!int.TryParse(tmp1.Substring(5, 3), out hi1) || !int.TryParse(tmp1.Substring(9, 3), out lo1)
-                    || !int.TryParse(tmp2.Substring(5, 3), out hi2) || !int.TryParse(tmp2.Substring(9, 3), out lo2)) return false;
+                int lowByte1, hiByte1, lowByte2, hiByte2;
+                if (!int.TryParse(tmp1.Substring(5, 3), out lowByte1) || !int.TryParse(tmp1.Substring(9, 3), out hiByte1)
+                    || !int.TryParse(tmp2.Substring(5, 3), out lowByte2) || !int.TryParse(tmp2.Substring(9, 3), out hiByte2)) return false;
 
-                tmp1 = Globals.BytesToSignedStr(hi1, lo1, Channels[j].DecPlaces);
-                tmp2 = Globals.BytesToSignedStr(hi2, lo2, Channels[j].DecPlaces);
+                tmp1 = Globals.BytesToSignedStr(lowByte1, hiByte1, Channels[j].DecPlaces);
+                tmp2 = Globals.BytesToSignedStr(lowByte2, hiByte2, Channels[j].DecPlaces);
 
                 if (!double.TryParse(tmp1, out Channels[j].LowSensorRange) ||
                     !double.TryParse(tmp2, out Channels[j].HighSensorRange)) return false;
@@ -713,10 +710,10 @@ namespace DE_1550
 
                 int units = Globals.getUnitsFromRange(Channels[j].LowSensorRange, Channels[j].HighSensorRange, Channels[j].UnitsStr);
 
-                if ((units == 4) && (Channels[j].UnitsStr.ToUpper().Trim().Equals("PSIG")))
-                    units = 2;
-                else if ((units == 2) && (Channels[j].UnitsStr.ToUpper().Trim().Equals("PSIA")))
-                    units = 4;
+                if ((units == Globals.PSIA) && (Channels[j].UnitsStr.ToUpper().Trim().Equals("PSIG")))
+                    units = Globals.PSIG;
+                else if ((units == Globals.PSIG) && (Channels[j].UnitsStr.ToUpper().Trim().Equals("PSIA")))
+                    units = Globals.PSIA;
 
                 Channels[j].SensorUnits = units;
 
@@ -741,16 +738,16 @@ namespace DE_1550
 
                 if (tmp1.Length < 13 || tmp2.Length < 13) return false;
 
-                int hi1, lo1, hi2, lo2;
-                if (!int.TryParse(tmp1.Substring(5, 3), out hi1) || !int.TryParse(tmp1.Substring(9, 3), out lo1)
-                    || !int.TryParse(tmp2.Substring(5, 3), out hi2) || !int.TryParse(tmp2.Substring(9, 3), out lo2)) return false;
+                int lowByte1, hiByte1, lowByte2, hiByte2;
+                if (!int.TryParse(tmp1.Substring(5, 3), out lowByte1) || !int.TryParse(tmp1.Substring(9, 3), out hiByte1)
+                    || !int.TryParse(tmp2.Substring(5, 3), out lowByte2) || !int.TryParse(tmp2.Substring(9, 3), out hiByte2)) return false;
 
                 if (j == 16)
                 {
                     // special case for line 16
                     // has given voltages instead of sensor values
-                    tmp1 = Globals.BytesToSignedStr(hi1, lo1, Channels[j].DecPlaces);
-                    tmp2 = Globals.BytesToSignedStr(hi2, lo2, Channels[j].DecPlaces);
+                    tmp1 = Globals.BytesToSignedStr(lowByte1, hiByte1, Channels[j].DecPlaces);
+                    tmp2 = Globals.BytesToSignedStr(lowByte2, hiByte2, Channels[j].DecPlaces);
 
                     if (!double.TryParse(tmp1, out Channels[j].LowSafetySP) || !double.TryParse(tmp2, out Channels[j].HighSafetySP)) return false;
                 }
@@ -758,8 +755,8 @@ namespace DE_1550
                 {
                     // normal sensor ch.
 
-                    Channels[j].LowSafetySP = Globals.BytesToSignedDouble(hi1, lo1, Channels[j].LowSensorRange, Channels[j].HighSensorRange);
-                    Channels[j].HighSafetySP = Globals.BytesToSignedDouble(hi2, lo2, Channels[j].LowSensorRange, Channels[j].HighSensorRange);
+                    Channels[j].LowSafetySP = Globals.BytesToSignedDouble(lowByte1, hiByte1, Channels[j].LowSensorRange, Channels[j].HighSensorRange);
+                    Channels[j].HighSafetySP = Globals.BytesToSignedDouble(lowByte2, hiByte2, Channels[j].LowSensorRange, Channels[j].HighSensorRange);
                 }
 
                 if (j % 2 == 0) OnProgressChanged(41 + ((j - 8) / 2));
@@ -1193,8 +1190,8 @@ namespace DE_1550
 
         private bool readAFRMem()
         {
-            string t, line, tmp1, tmp2;                       // line written, tmp lines for formatting
-            int lo;                         // tmp lo byte
+            string classBits, line, tmp1, tmp2;                       // line written, tmp lines for formatting
+            int hiByte;                     // tmp hi byte
 
             int address = 0x9600;           // channel constants
             int channel = 20;               // current disp channel num (per line in .disp)
@@ -1230,10 +1227,10 @@ namespace DE_1550
                 
                 int units = Globals.getUnitsFromRange(Channels[channel].LowSensorRange, Channels[channel].HighSensorRange, Channels[channel].UnitsStr);
 
-                if ((units == 4) && (Channels[channel].UnitsStr.ToUpper().Trim().Equals("PSIG")))
-                    units = 2;
-                else if ((units == 2) && (Channels[channel].UnitsStr.ToUpper().Trim().Equals("PSIA")))
-                    units = 4;
+                if ((units == Globals.PSIA) && (Channels[channel].UnitsStr.ToUpper().Trim().Equals("PSIG")))
+                    units = Globals.PSIG;
+                else if ((units == Globals.PSIG) && (Channels[channel].UnitsStr.ToUpper().Trim().Equals("PSIA")))
+                    units = Globals.PSIA;
 
                 Channels[channel].SensorUnits = units;
    
@@ -1260,16 +1257,16 @@ namespace DE_1550
                 }
                 else
                 {
-                    t = Convert.ToString(tmparr[0], 2).PadLeft(8, '0');
+                    classBits = Convert.ToString(tmparr[0], 2).PadLeft(8, '0');
 
-                    if (t.Substring(0, 2).Equals("01"))
+                    if (classBits.Substring(0, 2).Equals("01"))
                     {
                         // case B
                         Channels[channel].LowInputClass = "B";
-                        lo = (int)(tmparr[0]) - 0x40;
-                        Channels[channel].LowInputClassTime = Globals.BytesToUnsigned(tmparr[1], lo);
+                        hiByte = (int)(tmparr[0]) - 0x40;
+                        Channels[channel].LowInputClassTime = Globals.BytesToUnsigned(tmparr[1], hiByte);
                     }
-                    else if (t.Substring(0, 2).Equals("10"))
+                    else if (classBits.Substring(0, 2).Equals("10"))
                     {
                         // case C
                         Channels[channel].LowInputClass = "C";
@@ -1292,15 +1289,15 @@ namespace DE_1550
                 }
                 else
                 {
-                    t = Convert.ToString(tmparr[4], 2).PadLeft(8, '0');
-                    if (t.Substring(0, 2).Equals("01"))
+                    classBits = Convert.ToString(tmparr[4], 2).PadLeft(8, '0');
+                    if (classBits.Substring(0, 2).Equals("01"))
                     {
                         // case B
                         Channels[channel].HighInputClass = "B";
-                        lo = (int)(tmparr[4]) - 0x40;
-                        Channels[channel].HighInputClassTime = Globals.BytesToUnsigned(tmparr[5], lo);
+                        hiByte = (int)(tmparr[4]) - 0x40;
+                        Channels[channel].HighInputClassTime = Globals.BytesToUnsigned(tmparr[5], hiByte);
                     }
-                    else if (t.Substring(0, 2).Equals("10"))
+                    else if (classBits.Substring(0, 2).Equals("10"))
                     {
                         // case C
                         Channels[channel].HighInputClass = "C";
@@ -1478,9 +1475,9 @@ namespace DE_1550
                     if (chanNum >= 20 && chanNum <= 31)
                     {
                         if (Channels[chanNum].Serial)
-                            Channels[chanNum].ChanType = 2;
+                            Channels[chanNum].ChanType = Globals.CH_AI;
                         else
-                            Channels[chanNum].ChanType = 0;
+                            Channels[chanNum].ChanType = Globals.CH_DI;
                     }
 
                     chanNum++;
@@ -1510,19 +1507,19 @@ namespace DE_1550
 
                     // Other reads: might be older file version
                     if (DispLines[i].Length < 46 || !int.TryParse(DispLines[i].Substring(41, 4), out Controls.RPMChange))
-                        Controls.RPMChange = 25;
+                        Controls.RPMChange = Defaults.RPMChange_DEFAULT;
                     if (DispLines[i].Length < 48)
-                        Controls.LinearSpeedPermissiveCh = 5;
+                        Controls.LinearSpeedPermissiveCh = Defaults.LinearSpeedPermissiveCh_DEFAULT;
                     // could be one or two digits
                     else if (DispLines[i].Trim().Length == 48)
                     {
                         if (!int.TryParse(DispLines[i].Substring(46, 1), out Controls.LinearSpeedPermissiveCh))
-                            Controls.LinearSpeedPermissiveCh = 5;   // ai_spd
+                            Controls.LinearSpeedPermissiveCh = Defaults.LinearSpeedPermissiveCh_DEFAULT;   // ai_spd
                     }
                     else
                     {
                         if (!int.TryParse(DispLines[i].Substring(46, 2), out Controls.LinearSpeedPermissiveCh))
-                            Controls.LinearSpeedPermissiveCh = 5;   // ai_spd
+                            Controls.LinearSpeedPermissiveCh = Defaults.LinearSpeedPermissiveCh_DEFAULT;   // ai_spd
                     }
                 }
                 else if (lineNum == 112)
@@ -1744,10 +1741,10 @@ namespace DE_1550
 
                         int units = Globals.getUnitsFromRange(Channels[chan + 8].LowSensorRange, Channels[chan + 8].HighSensorRange, Channels[chan + 8].UnitsStr);
 
-                        if ((units == 4) && (Channels[chan + 8].UnitsStr.ToUpper().Trim().Equals("PSIG")))
-                            units = 2;
-                        else if ((units == 2) && (Channels[chan + 8].UnitsStr.ToUpper().Trim().Equals("PSIA")))
-                            units = 4;
+                        if ((units == Globals.PSIA) && (Channels[chan + 8].UnitsStr.ToUpper().Trim().Equals("PSIG")))
+                            units = Globals.PSIG;
+                        else if ((units == Globals.PSIG) && (Channels[chan + 8].UnitsStr.ToUpper().Trim().Equals("PSIA")))
+                            units = Globals.PSIA;
 
                         Channels[chan + 8].SensorUnits = units;
                     }
@@ -1854,8 +1851,8 @@ namespace DE_1550
                             !int.TryParse(TermLines[i].Substring(23, 4), out Controls.StableRunSpeed))
                         {
                             // defaults
-                            this.Controls.StableRunTime = 10;
-                            this.Controls.StableRunSpeed = 700;
+                            this.Controls.StableRunTime = Defaults.StableRunTime_DEFAULT;
+                            this.Controls.StableRunSpeed = Defaults.StableRunSpeed_DEFAULT;
                         }
                     }
                     else if (TermLines[i].Trim().Substring(0, 11).Equals(">(00T 02 19"))
@@ -1957,10 +1954,10 @@ namespace DE_1550
 
                             int units = Globals.getUnitsFromRange(Channels[chan].LowSensorRange, Channels[chan].HighSensorRange, Channels[chan].UnitsStr);
 
-                            if ((units == 4) && (Channels[chan].UnitsStr.ToUpper().Trim().Equals("PSIG")))
-                                units = 2;
-                            else if ((units == 2) && (Channels[chan].UnitsStr.ToUpper().Trim().Equals("PSIA")))
-                                units = 4;
+                            if ((units == Globals.PSIA) && (Channels[chan].UnitsStr.ToUpper().Trim().Equals("PSIG")))
+                                units = Globals.PSIG;
+                            else if ((units == Globals.PSIG) && (Channels[chan].UnitsStr.ToUpper().Trim().Equals("PSIA")))
+                                units = Globals.PSIA;
 
                             Channels[chan].SensorUnits = units;
                         }
@@ -2140,8 +2137,7 @@ namespace DE_1550
         public bool saveFile()
         {
             SaveFileDialog fileDialog = new SaveFileDialog();
-            string ext = "DE disp files (*." + Globals.DispExt + ")|*." + Globals.DispExt;
-            fileDialog.Filter = ext;
+            fileDialog.Filter = "DE disp files (*." + Globals.DispExt + ")|*." + Globals.DispExt;
             fileDialog.InitialDirectory = this.DispFileName.Substring(0, this.DispFileName.LastIndexOfAny(new[] { '\\', '/' }));
 
             if (fileDialog.ShowDialog() == DialogResult.OK)
@@ -2194,7 +2190,7 @@ namespace DE_1550
                     if (lineNum >= 0 && lineNum <= 43)
                     {
                         // remove degree symbol from Units.Text.Trim()
-                        string x = ModASCII.replace(Channels[chan].UnitsStr, '°', 'ß');
+                        string unitsStr = ModASCII.replace(Channels[chan].UnitsStr, '°', 'ß');
 
                         if (Channels[chan].Serial)
                             DispLines[i] = DispLines[i].Substring(0, 24) + "S" + DispLines[i].Substring(25);
@@ -2210,7 +2206,7 @@ namespace DE_1550
                         else
                             tmpLabelStr = Channels[chan].Label.Trim();
 
-                        DispLines[i] = DispLines[i].Substring(0, 47) + " " + x.PadRight(4, ' ') + "-|" + tmpLabelStr.PadRight(20, ' ') + ")";
+                        DispLines[i] = DispLines[i].Substring(0, 47) + " " + unitsStr.PadRight(4, ' ') + "-|" + tmpLabelStr.PadRight(20, ' ') + ")";
 
                         chan++;
                     }
@@ -2225,27 +2221,27 @@ namespace DE_1550
                         // liner speed control
                         string p25Perms = Controls.LinearSpeedCh25Permissive.ToString(), linVarLow = Controls.LinearSpeedVarLow.ToString(), linVarHi = Controls.LinearSpeedVarHi.ToString();
 
-                        int P25Perms = p25Perms.IndexOf('.'), linVarLowIndex = linVarLow.IndexOf('.'), linVarHiIndex = linVarHi.IndexOf('.');
-                        if (P25Perms == -1) { p25Perms += ".0"; P25Perms = p25Perms.IndexOf('.'); }
+                        int p25PermsIndex = p25Perms.IndexOf('.'), linVarLowIndex = linVarLow.IndexOf('.'), linVarHiIndex = linVarHi.IndexOf('.');
+                        if (p25PermsIndex == -1) { p25Perms += ".0"; p25PermsIndex = p25Perms.IndexOf('.'); }
                         if (linVarLowIndex == -1) { linVarLow += ".0"; linVarLowIndex = linVarLow.IndexOf('.'); }
                         if (linVarHiIndex == -1) { linVarHi += ".0"; linVarHiIndex = linVarHi.IndexOf('.'); }
 
                         switch (Channels[Controls.LinearSpeedPermissiveCh + 8].DecPlaces)
                         {
                             case 0:
-                                p25Perms = p25Perms.Substring(0, P25Perms).PadLeft(4, '0');
+                                p25Perms = p25Perms.Substring(0, p25PermsIndex).PadLeft(4, '0');
                                 break;
                             case 1:
-                                p25Perms = p25Perms.Substring(0, P25Perms).PadLeft(3, '0') + p25Perms.Substring(P25Perms + 1).PadRight(1, '0');
+                                p25Perms = p25Perms.Substring(0, p25PermsIndex).PadLeft(3, '0') + p25Perms.Substring(p25PermsIndex + 1).PadRight(1, '0');
                                 break;
                             case 2:
-                                p25Perms = p25Perms.Substring(0, P25Perms).PadLeft(2, '0') + p25Perms.Substring(P25Perms + 1).PadRight(2, '0');
+                                p25Perms = p25Perms.Substring(0, p25PermsIndex).PadLeft(2, '0') + p25Perms.Substring(p25PermsIndex + 1).PadRight(2, '0');
                                 break;
                             case 3:
-                                p25Perms = p25Perms.Substring(0, P25Perms).PadLeft(1, '0') + p25Perms.Substring(P25Perms + 1).PadRight(3, '0');
+                                p25Perms = p25Perms.Substring(0, p25PermsIndex).PadLeft(1, '0') + p25Perms.Substring(p25PermsIndex + 1).PadRight(3, '0');
                                 break;
                             case 4:
-                                p25Perms = p25Perms.Substring(P25Perms + 1).PadRight(4, '0');
+                                p25Perms = p25Perms.Substring(p25PermsIndex + 1).PadRight(4, '0');
                                 break;
                         }
 
@@ -2367,7 +2363,7 @@ namespace DE_1550
             int chan;           // keep track of entered chan
             bool exitCond = false;
             TermLines.Clear();
-            for (int index = 0; index < 34; index++)
+            for (int index = 0; index < Globals.TERM_FILE_LEN; index++)
                 TermLines.Add(" ");
             // write all constants to file
             while (!exitCond)
@@ -2458,17 +2454,17 @@ namespace DE_1550
                 else if (lineNum == 29)
                 {
                     // "CRANKING"
-                    int tmp;
+                    int activeShutdown;
                     if (Unit.ActiveShutdownChannel == 0)
                     {
-                        tmp = 0;
+                        activeShutdown = 0;
                     }
                     else
                     {
-                        tmp = 1;
+                        activeShutdown = 1;
                     }
                     TermLines[lineNum] = (">(00T 00 17 080 000 008 000 008 000 008 000 008 " +
-                         Unit.CrankAttempts.ToString("000") + " " + Unit.CrankAttemptDelay.ToString("000") + " " + tmp.ToString("000") + ")");
+                         Unit.CrankAttempts.ToString("000") + " " + Unit.CrankAttemptDelay.ToString("000") + " " + activeShutdown.ToString("000") + ")");
 
 
                 }
@@ -2516,7 +2512,7 @@ namespace DE_1550
             string[] arr1, arr2, arr3, arr4, arr5, arr6;
             bool exitCond = false;
             AFRLines.Clear();
-            for (int index = 0; index < 33; index++)
+            for (int index = 0; index < Globals.AFR_FILE_LEN; index++)
                 AFRLines.Add(" ");
 
             // write all constants to file
@@ -2560,33 +2556,33 @@ namespace DE_1550
                 else if (lineNum >= 19 && lineNum <= 30)
                 {
                     chan = lineNum + 1;     // Channels[20-31] (AFR0 - ASD)
-                    int tmp_l1, tmp_h1;
+                    int highClassValue, lowClassValue;
                     if (Channels[chan].LowInputClass.Equals("A"))
                     {
-                        tmp_h1 = 0;
+                        lowClassValue = 0;
                     }
                     else if (Channels[chan].LowInputClass.Equals("B"))
                     {
-                        tmp_h1 = Channels[chan].LowInputClassTime + 16384;
+                        lowClassValue = Channels[chan].LowInputClassTime + 16384;
                     }
                     else
                     {
-                        tmp_h1 = this.Unit.ClassCTime + 32768;
+                        lowClassValue = this.Unit.ClassCTime + 32768;
                     }
                     if (Channels[chan].HighInputClass.Equals("A"))
                     {
-                        tmp_l1 = 0;
+                        highClassValue = 0;
                     }
                     else if (Channels[chan].HighInputClass.Equals("B"))
                     {
-                        tmp_l1 = Channels[chan].HighInputClassTime + 16384;
+                        highClassValue = Channels[chan].HighInputClassTime + 16384;
                     }
                     else
                     {
-                        tmp_l1 = this.Unit.ClassCTime + 32768;
+                        highClassValue = this.Unit.ClassCTime + 32768;
                     }
-                    arr3 = Globals.UIntToBytesAsString(tmp_h1);
-                    arr5 = Globals.UIntToBytesAsString(tmp_l1);
+                    arr3 = Globals.UIntToBytesAsString(lowClassValue);
+                    arr5 = Globals.UIntToBytesAsString(highClassValue);
 
                     tmp_l = Globals.DoubleToSetpoint(Channels[chan].LowSafetySP,Channels[chan].DecPlaces);
                     arr4 = Globals.SetpointToBytesAsString(tmp_l);
