@@ -69,13 +69,13 @@ namespace DE_1550
             if (idx >= 0 && idx <= 7)
             {
                 this.GUIChannel = string.Format("{0}", (idx + 10));
-                this.ChanType = 0;
+                this.ChanType = Globals.CH_DI;
                 this.Serial = false;
             }
             else if (idx >= 16 && idx <= 23)
             {
                 this.GUIChannel = string.Format("{0}", (idx + 4));
-                this.ChanType = 2;
+                this.ChanType = Globals.CH_AI;
                 this.Serial = true;
                 if (idx == 16)
                     this.Label = "SUCTION PRESSURE";
@@ -85,27 +85,27 @@ namespace DE_1550
             else if (idx == 24)
             {
                 this.GUIChannel = "30";
-                this.ChanType = 6;
+                this.ChanType = Globals.CH_SPEED;
                 this.Serial = true;
                 this.Label = "SPEED";
                 this.LowSensorRange = 0;
                 this.HighSensorRange = (9.999e+03);
-                this.SensorUnits = 8;
+                this.SensorUnits = Globals.RPM;
             }
             else if (idx >= 25 && idx <= 26)
             {
                 this.GUIChannel = string.Format("{0}", (idx + 65));
-                this.ChanType = 3;
+                this.ChanType = Globals.CH_AO;
                 this.Serial = true;
                 this.LowSensorRange = 0;
                 this.HighSensorRange = (1.0E+02);
-                this.SensorType = 7;
-                this.SensorUnits = 7;
+                this.SensorType = Globals.NO_UNITS_100;
+                this.SensorUnits = Globals.PCT;
             }
             else if (idx == 27)
             {
                 this.GUIChannel = "V1";
-                this.ChanType = 7;
+                this.ChanType = Globals.CH_VOLT;
                 this.Label = "PANEL VOLTAGE";
                 this.Serial = true;
             }
@@ -114,7 +114,7 @@ namespace DE_1550
             else if (idx >= 40 && idx <= 43)
             {
                 this.GUIChannel = string.Format("O2-{0}", (idx - 39));
-                this.ChanType = 5;
+                this.ChanType = Globals.CH_O2;
                 this.Label = string.Format("OXYGEN SENSOR {0}", (idx - 39));
                 this.Serial = true;
             }
@@ -128,29 +128,29 @@ namespace DE_1550
         {
             this.GUIChannel = "";
             this.LowInputClass = "A";
-            this.LowInputClassTime = 0;
+            this.LowInputClassTime = Defaults.LowInputClassTime_DEFAULT;
             this.HighInputClass = "A";
-            this.HighInputClassTime = 0;
-            this.LowSafetySP = 1.0;
-            this.LowControlSP = 1.0;
-            this.HighSafetySP = 2.0;
-            this.HighControlSP = 2.0;
-            this.CalValLow = 1.0;
-            this.CalValHigh = 2.0;
-            this.ChanType = -1;
-            this.SensorType = 0;
-            this.SensorUnits = 4;
-            this.CalVoltLow = 410;
-            this.CalVoltHigh = 3686;
+            this.HighInputClassTime = Defaults.HighInputClassTime_DEFAULT;
+            this.LowSafetySP = Defaults.LowSafetySP_DEFAULT;
+            this.LowControlSP = Defaults.LowControlSP_DEFAULT;
+            this.HighSafetySP = Defaults.HighSafetySP_DEFAULT;
+            this.HighControlSP = Defaults.HighControlSP_DEFAULT;
+            this.CalValLow = Defaults.CalValLow_DEFAULT;
+            this.CalValHigh = Defaults.CalValHigh_DEFAULT;
+            this.ChanType = Defaults.ChanType_DEFAULT;
+            this.SensorType = Defaults.SensorType_DEFAULT;
+            this.SensorUnits = Defaults.SensorUnits_DEFAULT;
+            this.CalVoltLow = Defaults.CalVoltLow_DEFAULT;
+            this.CalVoltHigh = Defaults.CalVoltHigh_DEFAULT;
             this.Serial = false;
             this.Used = false;
             this.needsCal = false;
             this.Label = " NOT USED";
             this.UnitsStr = "";
-            this.LowSensorRange = (-9.999e+03);
-            this.HighSensorRange = (9.999e+03);
-            this.DecPlaces = 0;
-            this.isDeg2 = 0;
+            this.LowSensorRange = Defaults.LowSensorRange_DEFAULT;
+            this.HighSensorRange = Defaults.HighSensorRange_DEFAULT;
+            this.DecPlaces = Defaults.DecPlaces_DEFAULT;
+            this.isDeg2 = Defaults.isDeg2_DEFAULT;
         }
 
     } // end of class Channel

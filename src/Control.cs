@@ -49,31 +49,31 @@ namespace DE_1550
             this.I2 = 2;
             this.D2 = 999;
 
-            this.PIDConfig = 80;
+            this.PIDConfig = Defaults.PIDConfig_DEFAULT;
             this.IdleSpeed = 500;
             this.RunSpeed = 500;
-            this.ControlStrat = 0;
+            this.ControlStrat = Globals.MANUAL;
             this.MinLoadSpeed = 500;
-            this.StableRunTime = 10;
-            this.StableRunSpeed = 700;
-            this.FieldSetpoint = 0;
-            this.PIDControl = 0;
-            this.NonPIDLowSpeed = 1200; this.NonPIDHiSpeed = 1800;
-            this.NonPIDLowCurrentOut = 0; this.NonPIDHiCurrentOut = 4095;
+            this.StableRunTime = Defaults.StableRunTime_DEFAULT;
+            this.StableRunSpeed = Defaults.StableRunSpeed_DEFAULT;
+            this.FieldSetpoint = Defaults.FieldSetpoint_DEFAULT;
+            this.PIDControl = Defaults.PIDControl_DEFAULT;
+            this.NonPIDLowSpeed = Defaults.NonPIDLowSpeed_DEFAULT; this.NonPIDHiSpeed = Defaults.NonPIDHiSpeed_DEFAULT;
+            this.NonPIDLowCurrentOut = Defaults.NonPIDLowCurrentOut_DEFAULT; this.NonPIDHiCurrentOut = Defaults.NonPIDHiCurrentOut_DEFAULT;
             this.Control_FieldPressToStart = 0;
             this.Control_DischargePressToStart = 0;
             this.Control_OnTime = 0;
             this.Control_OffTime = 0;
 
-            this.LinearSpeedCh = 0;
-            this.SpeedCtrlStrat = 2;
-            this.LinearSpeedCh25Permissive = 0;
-            this.LinearSpeedVarLow = 25;
-            this.LinearSpeedVarHi = 50;
-            this.LinearSpeedRPMLow = 1600;
-            this.LinearSpeedRPMHi = 2000;
-            this.LinearSpeedPermissiveCh = 5;
-            this.RPMChange = 25;
+            this.LinearSpeedCh = Defaults.LinearSpeedCh_DEFAULT;
+            this.SpeedCtrlStrat = Globals.TARGET_SPEED_FIXED;
+            this.LinearSpeedCh25Permissive = Defaults.LinearSpeedCh25Permissive_DEFAULT;
+            this.LinearSpeedVarLow = Defaults.LinearSpeedVarLow_DEFAULT;
+            this.LinearSpeedVarHi = Defaults.LinearSpeedVarHi_DEFAULT;
+            this.LinearSpeedRPMLow = Defaults.LinearSpeedRPMLow_DEFAULT;
+            this.LinearSpeedRPMHi = Defaults.LinearSpeedRPMHi_DEFAULT;
+            this.LinearSpeedPermissiveCh = Defaults.LinearSpeedPermissiveCh_DEFAULT;
+            this.RPMChange = Defaults.RPMChange_DEFAULT;
         }
 
         public Control(Control other)

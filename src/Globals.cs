@@ -189,9 +189,9 @@ namespace DE_1550
                 return (new string[] { "000", "000" });
             }
             byte[] valBytes = BitConverter.GetBytes(uVal);
-            hiStr = valBytes[0].ToString("000");
-            loStr = valBytes[1].ToString("000");
-            string[] ret = new string[] { loStr, hiStr };
+            loStr = valBytes[0].ToString("000");
+            hiStr = valBytes[1].ToString("000");
+            string[] ret = new string[] { hiStr, loStr };
             return ret;
         }
 

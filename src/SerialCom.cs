@@ -36,28 +36,28 @@ namespace DE_1550
         /// </summary>
         public SerialCom()
         {
-            string[] s = GetPortList();
-            if (!s.Contains("COM1"))
+            string[] ports = GetPortList();
+            if (!ports.Contains("COM1"))
             {
-                if (s.Length < 1)
+                if (ports.Length < 1)
                 {
                     MessageBox.Show("No available COM ports detected. Please try connecting again.", "COM Port", MessageBoxButtons.OK);
                     Port = "COM1";
                 }
                 else
                 {
-                    Port = s[0];
+                    Port = ports[0];
                 }
             }
             else Port = "COM1";
-            Baudrate = 9600;
-            Dlen = 8;
+            Baudrate = Defaults.Baudrate;
+            Dlen = Defaults.Dlen;
             Parity = 'N';
-            Stop = 1F;
+            Stop = Defaults.Stop;
             Flow = "None";
-            Timeout = 3000;
+            Timeout = Defaults.Timeout;
             socket = new SerialPort();
-            connected = 0;
+            connected = Globals.DISCONNECTED;
         }
 
         /// <summary>
@@ -194,9 +194,9 @@ namespace DE_1550
         {
             try
             {
-                if (connected != 1)
+                if (connected != Globals.CONNECTED)
                 {
-                    if (connected == 2) socket.Close();
+                    if (connected == Globals.PORT_OPEN) socket.Close();
                     socket.BaudRate = Baudrate;
                     socket.PortName = "COM1";
                     socket.PortName = Port;
@@ -208,7 +208,7 @@ namespace DE_1550
                     socket.ReadTimeout = socket.WriteTimeout = Timeout;
                     socket.Encoding = Encoding.GetEncoding(1252);
                     socket.Open();
-                    connected = 2;
+                    connected = Globals.PORT_OPEN;
                     socket.DiscardOutBuffer();
                     socket.DiscardInBuffer();
 
@@ -217,13 +217,13 @@ namespace DE_1550
 
                     if (receivestring.Length > 0)
                     {
-                        connected = 1;
+                        connected = Globals.CONNECTED;
                     }
                 }
             }
             catch
             {
-                connected = 0;
+                connected = Globals.DISCONNECTED;
             }
             return connected;
         }
@@ -235,7 +235,7 @@ namespace DE_1550
         /// <returns></returns>
         public bool isConnected()
         {
-            if (connected != 1)
+            if (connected != Globals.CONNECTED)
             {
                 return false;
 
@@ -252,7 +252,7 @@ namespace DE_1550
         {
             if (!socket.IsOpen)
             {
-                if (Connect() != 1) {
+                if (Connect() != Globals.CONNECTED) {
                     //didn't connect
 		            return false;
                 }
@@ -323,11 +323,11 @@ namespace DE_1550
             return output;
         }
 
-        public bool transmitLine(string t)
+        public bool transmitLine(string line)
         {
             for (int i = 0; i < Globals.MAX_TX_ATTEMPTS; i++)
             {
-                if (writeLine(t))
+                if (writeLine(line))
                 {
                     Thread.Sleep(Globals.TX_LINE_INTERVAL);
                     return true;
@@ -391,16 +391,16 @@ namespace DE_1550
 
         public void close()
         {
-            if (connected != 0)
+            if (connected != Globals.DISCONNECTED)
             {
                 socket.Close();
-                connected = 0;
+                connected = Globals.DISCONNECTED;
             }
         }
 
         ~SerialCom() {
             close();
-            connected = 0;
+            connected = Globals.DISCONNECTED;
         }
     }
 }

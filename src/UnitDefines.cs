@@ -62,30 +62,30 @@ namespace DE_1550{
         /// settings are listed in the Global class
         /// </summary>
         public UnitParams() {
-            PPR = 180;
-            CrankAttempts = 3;
-            CrankAttemptDelay = 15;
-            Overcrank = 400;
-            CrankDisconnect = 0;
-            CrankToFuelDelay = 1;
-            CrankToIgnDelay = 2;
-            FuelToIgnDelay = 2;
+            PPR = Defaults.PPR_DEFAULT;
+            CrankAttempts = Defaults.CrankAttempts_DEFAULT;
+            CrankAttemptDelay = Defaults.CrankAttemptDelay_DEFAULT;
+            Overcrank = Defaults.Overcrank_DEFAULT;
+            CrankDisconnect = Defaults.CrankDisconnect_DEFAULT;
+            CrankToFuelDelay = Defaults.CrankToFuelDelay_DEFAULT;
+            CrankToIgnDelay = Defaults.CrankToIgnDelay_DEFAULT;
+            FuelToIgnDelay = Defaults.FuelToIgnDelay_DEFAULT;
             
-            WarmupTimer = 0;
-            FieldSetpoint = 0.00;
-            PowerDown = 0;
-            Node3 = 1;
-            Node5 = 2;
-            O2Setpoint = 0;
-            DefaultPosSMC = 0;
-            Gain = 1;
-            MinExhaust = 0;
+            WarmupTimer = Defaults.WarmupTimer_DEFAULT;
+            FieldSetpoint = Defaults.FieldSetpoint_DEFAULT;
+            PowerDown = Defaults.PowerDown_DEFAULT;
+            Node3 = Defaults.Node3_DEFAULT;
+            Node5 = Defaults.Node5_DEFAULT;
+            O2Setpoint = Defaults.O2Setpoint_DEFAULT;
+            DefaultPosSMC = Defaults.DefaultPosSMC_DEFAULT;
+            Gain = Defaults.Gain_DEFAULT;
+            MinExhaust = Defaults.MinExhaust_DEFAULT;
 
-            ActiveShutdownTimer = 0;
-            ActiveShutdownChannel = 2;
-            ClassCTime = 0;
-            TestTime = 0;
-            DatalogTime = 0;
+            ActiveShutdownTimer = Defaults.ShutdownTimer_DEFAULT;
+            ActiveShutdownChannel = Defaults.ShutdownChannel_DEFAULT;
+            ClassCTime = Defaults.ClassCTime_DEFAULT;
+            TestTime = Defaults.TestTime_DEFAULT;
+            DatalogTime = Defaults.DatalogTime_DEFAULT;
 
             ConfigTime = " ";
             ConfigDate = " ";
@@ -94,10 +94,10 @@ namespace DE_1550{
             HomeScreen = new HomeChannel[3];
             ViewScreen = new ViewChannel[24];
 
-            CloseVentCrankStart = 0;
-            PurgeTime = 5;
-            AlarmTime = 30;
-            ShutdownTime = 60;
+            CloseVentCrankStart = Defaults.CloseVentCrankStart_DEFAULT;
+            PurgeTime = Defaults.PurgeTime_DEFAULT;
+            AlarmTime = Defaults.AlarmTime_DEFAULT;
+            ShutdownTime = Defaults.ShutdownTime_DEFAULT;
         }
 
         /// <summary>
