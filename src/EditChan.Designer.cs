@@ -105,7 +105,7 @@ namespace DE_1550
             this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanelMain.Size = new System.Drawing.Size(1824, 1078);
             this.tableLayoutPanelMain.TabIndex = 1;
-            this.tableLayoutPanelMain.Click += new System.EventHandler(this.comboBox_Leave);
+            this.tableLayoutPanelMain.Click += new System.EventHandler(this.panel_Click);
             // 
             // tableLayoutPanelChLabel
             // 
@@ -127,7 +127,7 @@ namespace DE_1550
             this.tableLayoutPanelChLabel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelChLabel.Size = new System.Drawing.Size(1808, 93);
             this.tableLayoutPanelChLabel.TabIndex = 2;
-            this.tableLayoutPanelChLabel.Click += new System.EventHandler(this.comboBox_Leave);
+            this.tableLayoutPanelChLabel.Click += new System.EventHandler(this.panel_Click);
             // 
             // textBoxLabel
             // 
@@ -188,7 +188,7 @@ namespace DE_1550
             this.panelAnalogInput.Name = "panelAnalogInput";
             this.panelAnalogInput.Size = new System.Drawing.Size(1808, 320);
             this.panelAnalogInput.TabIndex = 3;
-            this.panelAnalogInput.Click += new System.EventHandler(this.comboBox_Leave);
+            this.panelAnalogInput.Click += new System.EventHandler(this.panel_Click);
             // 
             // tableLayoutPanelAnalogIn1
             // 
@@ -205,7 +205,7 @@ namespace DE_1550
             this.tableLayoutPanelAnalogIn1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 72F));
             this.tableLayoutPanelAnalogIn1.Size = new System.Drawing.Size(1808, 320);
             this.tableLayoutPanelAnalogIn1.TabIndex = 0;
-            this.tableLayoutPanelAnalogIn1.Click += new System.EventHandler(this.comboBox_Leave);
+            this.tableLayoutPanelAnalogIn1.Click += new System.EventHandler(this.panel_Click);
             // 
             // tableLayoutPanelSetpoints
             // 
@@ -240,7 +240,7 @@ namespace DE_1550
             this.tableLayoutPanelSetpoints.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanelSetpoints.Size = new System.Drawing.Size(1792, 217);
             this.tableLayoutPanelSetpoints.TabIndex = 3;
-            this.tableLayoutPanelSetpoints.Click += new System.EventHandler(this.comboBox_Leave);
+            this.tableLayoutPanelSetpoints.Click += new System.EventHandler(this.panel_Click);
             // 
             // comboBoxHighClass
             // 
@@ -421,7 +421,7 @@ namespace DE_1550
             this.flowLayoutPanelSensor.Size = new System.Drawing.Size(1792, 75);
             this.flowLayoutPanelSensor.TabIndex = 2;
             this.flowLayoutPanelSensor.WrapContents = false;
-            this.flowLayoutPanelSensor.Click += new System.EventHandler(this.comboBox_Leave);
+            this.flowLayoutPanelSensor.Click += new System.EventHandler(this.panel_Click);
             // 
             // labelSensor
             // 
@@ -580,7 +580,7 @@ namespace DE_1550
             this.panelDigitalInput.Name = "panelDigitalInput";
             this.panelDigitalInput.Size = new System.Drawing.Size(1808, 198);
             this.panelDigitalInput.TabIndex = 4;
-            this.panelDigitalInput.Click += new System.EventHandler(this.comboBox_Leave);
+            this.panelDigitalInput.Click += new System.EventHandler(this.panel_Click);
             // 
             // tableLayoutPanelDigInput
             // 
@@ -601,7 +601,7 @@ namespace DE_1550
             this.tableLayoutPanelDigInput.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelDigInput.Size = new System.Drawing.Size(1808, 198);
             this.tableLayoutPanelDigInput.TabIndex = 0;
-            this.tableLayoutPanelDigInput.Click += new System.EventHandler(this.comboBox_Leave);
+            this.tableLayoutPanelDigInput.Click += new System.EventHandler(this.panel_Click);
             // 
             // labelDigClassTime
             // 

@@ -16,10 +16,10 @@ namespace DE_1550
         };
         private static List<ComboBoxItem> ChanTypes = new List<ComboBoxItem>(
             new ComboBoxItem[] {
-                new ComboBoxItem("Not Used", -1),
-                new ComboBoxItem("Discrete Input", 0),
-                new ComboBoxItem("Analog Input", 2),
-                new ComboBoxItem("Analog Output", 3)
+                new ComboBoxItem("Not Used", Globals.CH_UNDEF),
+                new ComboBoxItem("Discrete Input", Globals.CH_DI),
+                new ComboBoxItem("Analog Input", Globals.CH_AI),
+                new ComboBoxItem("Analog Output", Globals.CH_AO)
             }
         );
 
@@ -90,7 +90,7 @@ namespace DE_1550
         public int HeightRef;
 
 
-        public EditChan(int chan, int type = -1)
+        public EditChan(int chan, int type = Globals.CH_UNDEF)
         {
             InitializeComponent();
             Utilities.MonoLayout.ScaleTables(this, 16F, 31F);
@@ -178,30 +178,30 @@ namespace DE_1550
         {
             if(channelRef >= 0 && channelRef <= 7) //discrete only
             {
-                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", -1));
-                comboBoxChanType.Items.Add(new ComboBoxItem("Discrete Input", 0));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", Globals.CH_UNDEF));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Discrete Input", Globals.CH_DI));
             }
             else if((channelRef >= 8 && channelRef <= 16) || channelRef == 19 || (channelRef >= 32 && channelRef <= 35)) //analog only
             {
-                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", -1));
-                comboBoxChanType.Items.Add(new ComboBoxItem("Analog Input", 2));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", Globals.CH_UNDEF));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Analog Input", Globals.CH_AI));
             }
             else if(channelRef >= 17 && channelRef <= 18) //analog out
             {
-                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", -1));
-                comboBoxChanType.Items.Add(new ComboBoxItem("Analog Output", 3));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", Globals.CH_UNDEF));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Analog Output", Globals.CH_AO));
             }
             else if (channelRef >= 20 && channelRef <= 31) //discrete and analog
             {
-                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", -1));
-                comboBoxChanType.Items.Add(new ComboBoxItem("Discrete Input", 0));
-                comboBoxChanType.Items.Add(new ComboBoxItem("Analog Input", 2));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Not Used", Globals.CH_UNDEF));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Discrete Input", Globals.CH_DI));
+                comboBoxChanType.Items.Add(new ComboBoxItem("Analog Input", Globals.CH_AI));
             }
         }
 
         private void LoadSensor()
         {
-            if(channelType == -1 && comboBoxSensor.Items.Count > 0 && comboBoxSensor.SelectedIndex > 0)
+            if(channelType == Globals.CH_UNDEF && comboBoxSensor.Items.Count > 0 && comboBoxSensor.SelectedIndex > 0)
             {
                 return;
             }
@@ -209,44 +209,44 @@ namespace DE_1550
             comboBoxSensor.Items.Clear();
             switch (channelType)
             {
-                case 6:
+                case Globals.CH_SPEED:
                     comboBoxSensor.Items.Add(new ComboBoxItem("Speed", 0));
                     comboBoxSensor.Enabled = false;
                     break;
-                case 3:
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Output", 7));
+                case Globals.CH_AO:
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Output", Globals.NO_UNITS_100));
                     comboBoxSensor.Enabled = false;
                     break;
-                case 2:
+                case Globals.CH_AI:
                     Debug.WriteLine("Channel " + channelRef.ToString() + " size: " + Size.ToString());
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 50", 0));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 100", 1));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 300", 2));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 500", 3));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 1000", 4));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 2000", 5));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 5000", 6));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg1", 10));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg2", 11));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 50", Globals.PSI50));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 100", Globals.PSI100));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 300", Globals.PSI300));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 500", Globals.PSI500));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 1000", Globals.PSI1000));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 2000", Globals.PSI2000));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 5000", Globals.PSI5000));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg1", Globals.DEG1));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg2", Globals.DEG2));
                     if(channelRef >= 20 && channelRef <= 31)
                     {
-                        comboBoxSensor.Items.Add(new ComboBoxItem("J-TC", 8));
-                        comboBoxSensor.Items.Add(new ComboBoxItem("K-TC", 9));
+                        comboBoxSensor.Items.Add(new ComboBoxItem("J-TC", Globals.J_TC));
+                        comboBoxSensor.Items.Add(new ComboBoxItem("K-TC", Globals.K_TC));
                     }
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Other", 12));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Other", Globals.OTHER));
                     Debug.WriteLine("Channel " + channelRef.ToString() + " size: " + Size.ToString());
                     break;
                 default:
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 50", 0));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 100", 1));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 300", 2));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 500", 3));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 1000", 4));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 2000", 5));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 5000", 6));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg1", 10));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg2", 11));
-                    comboBoxSensor.Items.Add(new ComboBoxItem("Other", 12));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 50", Globals.PSI50));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 100", Globals.PSI100));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 300", Globals.PSI300));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 500", Globals.PSI500));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 1000", Globals.PSI1000));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 2000", Globals.PSI2000));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("0 - 5000", Globals.PSI5000));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg1", Globals.DEG1));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Deg2", Globals.DEG2));
+                    comboBoxSensor.Items.Add(new ComboBoxItem("Other", Globals.OTHER));
                     break;
             }
             
@@ -259,45 +259,45 @@ namespace DE_1550
         {
             Debug.WriteLine("Channel " + channelRef.ToString() + " size: " + Size.ToString());
             comboBoxUnits.Items.Clear();
-            if (channelType == 3)
+            if (channelType == Globals.CH_AO)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem("%", 7));
+                comboBoxUnits.Items.Add(new ComboBoxItem("%", Globals.PCT));
                 comboBoxUnits.Enabled = false;
             }
-            else if(channelType == 6)
+            else if(channelType == Globals.CH_SPEED)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem("RPM", 8));
+                comboBoxUnits.Items.Add(new ComboBoxItem("RPM", Globals.RPM));
                 comboBoxUnits.Enabled = false;
             }
-            else if (SensorType >= 0 && SensorType <= 4)
+            else if (SensorType >= Globals.PSI50 && SensorType <= Globals.PSI1000)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem("PSIG", 2));
-                comboBoxUnits.Items.Add(new ComboBoxItem("PSIA", 4));
-                comboBoxUnits.Items.Add(new ComboBoxItem("KPa", 3));
-                comboBoxUnits.Items.Add(new ComboBoxItem("Hg", 5));
-                comboBoxUnits.Items.Add(new ComboBoxItem("Bar", 6));
+                comboBoxUnits.Items.Add(new ComboBoxItem("PSIG", Globals.PSIG));
+                comboBoxUnits.Items.Add(new ComboBoxItem("PSIA", Globals.PSIA));
+                comboBoxUnits.Items.Add(new ComboBoxItem("KPa", Globals.KPA));
+                comboBoxUnits.Items.Add(new ComboBoxItem("Hg", Globals.HG));
+                comboBoxUnits.Items.Add(new ComboBoxItem("Bar", Globals.BAR));
             }
-            else if(SensorType == 5)
+            else if(SensorType == Globals.PSI2000)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem("PSIG", 2));
-                comboBoxUnits.Items.Add(new ComboBoxItem("PSIA", 4));
-                comboBoxUnits.Items.Add(new ComboBoxItem("Hg", 5));
-                comboBoxUnits.Items.Add(new ComboBoxItem("Bar", 6));
+                comboBoxUnits.Items.Add(new ComboBoxItem("PSIG", Globals.PSIG));
+                comboBoxUnits.Items.Add(new ComboBoxItem("PSIA", Globals.PSIA));
+                comboBoxUnits.Items.Add(new ComboBoxItem("Hg", Globals.HG));
+                comboBoxUnits.Items.Add(new ComboBoxItem("Bar", Globals.BAR));
             }
-            else if (SensorType == 6)
+            else if (SensorType == Globals.PSI5000)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem("PSIG", 2));
-                comboBoxUnits.Items.Add(new ComboBoxItem("PSIA", 4));
-                comboBoxUnits.Items.Add(new ComboBoxItem("Bar", 6));
+                comboBoxUnits.Items.Add(new ComboBoxItem("PSIG", Globals.PSIG));
+                comboBoxUnits.Items.Add(new ComboBoxItem("PSIA", Globals.PSIA));
+                comboBoxUnits.Items.Add(new ComboBoxItem("Bar", Globals.BAR));
             }
-            else if(SensorType == 8 || SensorType == 9 || SensorType == 10 || SensorType == 11)
+            else if(SensorType == Globals.J_TC || SensorType == Globals.K_TC || SensorType == Globals.DEG1 || SensorType == Globals.DEG2)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem(Globals.DegFStr, 0));
-                comboBoxUnits.Items.Add(new ComboBoxItem(Globals.DegCStr, 1));
+                comboBoxUnits.Items.Add(new ComboBoxItem(Globals.DegFStr, Globals.DEG_F));
+                comboBoxUnits.Items.Add(new ComboBoxItem(Globals.DegCStr, Globals.DEG_C));
             }
-            else if (SensorType == 12)
+            else if (SensorType == Globals.OTHER)
             {
-                comboBoxUnits.Items.Add(new ComboBoxItem(UnitsStr, 9));
+                comboBoxUnits.Items.Add(new ComboBoxItem(UnitsStr, Globals.OTHER_UNITS));
             }
             comboBoxUnits.SelectedIndex = 0;
             SensorUnits = ((ComboBoxItem)(comboBoxUnits.Items[0])).Value;
@@ -311,27 +311,27 @@ namespace DE_1550
             switch (idx)
             {
                 case 0:
-                    retVal = -1;
+                    retVal = Globals.CH_UNDEF;
                     break;
                 case 1:
                     if (channelRef >= 0 && channelRef <= 7 || channelRef >= 20 && channelRef <= 31)
                     { 
-                        retVal = 0;
+                        retVal = Globals.CH_DI;
                     }
                     else if (channelRef >= 17 && channelRef <= 18)
                     {
-                        retVal = 3;
+                        retVal = Globals.CH_AO;
                     }
                     else
                     {
-                        retVal = 2;
+                        retVal = Globals.CH_AI;
                     }
                     break;
                 case 2:
-                    retVal = 2;
+                    retVal = Globals.CH_AI;
                     break;
                 default:
-                    retVal = -1;
+                    retVal = Globals.CH_UNDEF;
                     break;
             }
             return retVal;
@@ -342,16 +342,16 @@ namespace DE_1550
             int retVal;
             switch (type)
             {
-                case -1:
+                case Globals.CH_UNDEF:
                     retVal = 0;
                     break;
-                case 0:
+                case Globals.CH_DI:
                     retVal = 1;
                     break;
-                case 3:
+                case Globals.CH_AO:
                     retVal = 1;
                     break;
-                case 2:
+                case Globals.CH_AI:
                     if (channelRef >= 8 && channelRef <= 16  || channelRef == 19 || channelRef >= 32 && channelRef <= 35)
                     {
                         retVal = 1;
@@ -389,33 +389,33 @@ namespace DE_1550
             return retVal;
         }
 
-        public void ChangeChanEdit(int type = -1)
+        public void ChangeChanEdit(int type = Globals.CH_UNDEF)
         {
             channelType = type;
             switch (type)
             {
-                case -1:
+                case Globals.CH_UNDEF:
                     LoadUndefined();
                     break;
-                case 0:
+                case Globals.CH_DI:
                     LoadDiscreteIn();
                     break;
-                case 2:
+                case Globals.CH_AI:
                     LoadAnalogIn();
                     break;
-                case 4:
+                case Globals.CH_AFR:
                     LoadAFR();
                     break;
-                case 3:
+                case Globals.CH_AO:
                     LoadAnalogOut();
                     break;
-                case 5:
+                case Globals.CH_O2:
                     LoadAFR();
                     break;
-                case 7:
+                case Globals.CH_VOLT:
                     LoadReserved();
                     break;
-                case 6:
+                case Globals.CH_SPEED:
                     LoadAnalogIn();
                     SetHighClass("A");
                     comboBoxHighClass.Enabled = false;
@@ -436,7 +436,7 @@ namespace DE_1550
             panelAnalogInput.Visible = false;
             panelDigitalInput.Visible = false;
             panelReserved.Visible = false;
-            comboBoxChanType.SelectedIndex = Type2Idx(-1);
+            comboBoxChanType.SelectedIndex = Type2Idx(Globals.CH_UNDEF);
             SetLabel(" NOT USED");
         }
 
@@ -453,7 +453,7 @@ namespace DE_1550
             tableLayoutPanelMain.SetRow(panelDigitalInput, 1);
             panelDigitalInput.BringToFront();
             panelDigitalInput.Height = 80;
-            comboBoxChanType.SelectedIndex = Type2Idx(0);
+            comboBoxChanType.SelectedIndex = Type2Idx(Globals.CH_DI);
         }
 
         private void LoadAnalogIn()
@@ -466,8 +466,8 @@ namespace DE_1550
             panelAnalogInput.Visible = true;
             tableLayoutPanelMain.SetRow(panelAnalogInput, 1);
             panelAnalogInput.BringToFront();
-            comboBoxChanType.SelectedIndex = Type2Idx(2);
-            if (channelType == 6)
+            comboBoxChanType.SelectedIndex = Type2Idx(Globals.CH_AI);
+            if (channelType == Globals.CH_SPEED)
             {
                 comboBoxHighClass.SelectedIndex = 0;
                 comboBoxHighClass.Enabled = false;
@@ -486,7 +486,7 @@ namespace DE_1550
             panelAnalogInput.Visible = true;
             tableLayoutPanelMain.SetRow(panelAnalogInput, 1);
             panelAnalogInput.BringToFront();
-            comboBoxChanType.SelectedIndex = Type2Idx(3);
+            comboBoxChanType.SelectedIndex = Type2Idx(Globals.CH_AO);
             comboBoxLowClass.SelectedIndex = 0;
             comboBoxLowClass.Enabled = false;
             labelLowClass.Visible = false;
@@ -511,9 +511,9 @@ namespace DE_1550
             panelAnalogInput.Visible = false;
             panelDigitalInput.Visible = false;
             panelReserved.Visible = false;
-            if(channelType == 5)
+            if(channelType == Globals.CH_O2)
             {
-                comboBoxChanType.SelectedIndex = Type2Idx(2);
+                comboBoxChanType.SelectedIndex = Type2Idx(Globals.CH_AI);
             }
         }
 
@@ -525,7 +525,7 @@ namespace DE_1550
             panelReserved.Visible = true;
             tableLayoutPanelMain.SetRow(panelReserved, 1);
             panelReserved.BringToFront();
-            comboBoxChanType.SelectedIndex = Type2Idx(2);
+            comboBoxChanType.SelectedIndex = Type2Idx(Globals.CH_AI);
             comboBoxChanType.Enabled = false;
         }
 
@@ -540,7 +540,7 @@ namespace DE_1550
                 d = 3;
             }
             DecPlaces = d;
-            if (SensorType == 12)
+            if (SensorType == Globals.OTHER)
             {
                 switch (DecPlaces)
                 {
@@ -633,7 +633,7 @@ namespace DE_1550
             {
                 comboBoxChanType.SelectedIndex = result;
             }
-            if (type == -1) //not used
+            if (type == Globals.CH_UNDEF) //not used
             {
                 Used = false;
                 if (String.IsNullOrEmpty(Label) || !String.Equals(Label.Trim(), "NOT USED"))
@@ -645,7 +645,7 @@ namespace DE_1550
                 {
                     SetLowClass("A");
                     SetHighClass("A");
-                    if (SensorType == 12)
+                    if (SensorType == Globals.OTHER)
                     {
                         SetLowSetpoint(LowOtherSensor);
                         SetHighSetpoint(HighOtherSensor);
@@ -657,7 +657,7 @@ namespace DE_1550
                     }
                 }
             }
-            else if (type == 0) //discrete input
+            else if (type == Globals.CH_DI) //discrete input
             {
                 Used = true;
                 Serial = false;
@@ -670,11 +670,11 @@ namespace DE_1550
                 textBoxLabel.Enabled = true;
             }
 
-            if(channelType != 7) //if not a reserved channel
+            if(channelType != Globals.CH_VOLT) //if not a reserved channel
             {
-                if (channelRef == 16 && type != -1) //fixing speed for AFR
+                if (channelRef == 16 && type != Globals.CH_UNDEF) //fixing speed for AFR
                 {
-                    ChangeChanEdit(6);
+                    ChangeChanEdit(Globals.CH_SPEED);
                     SetLabel("SPEED");
                     SetHighClass("A");
                     comboBoxHighClass.Enabled = false;
@@ -850,7 +850,7 @@ namespace DE_1550
         public void SetSensor(int sensor)
         {
             SensorType = sensor;
-            if (SensorType == 12)
+            if (SensorType == Globals.OTHER)
             {
                 labelOtherLow.Text = "Low Lim:";
                 labelOtherLow.Height = 44;
@@ -923,7 +923,7 @@ namespace DE_1550
         public string SetLowSetpoint(double val)
         {
             string retVal;
-            if (SensorType == 12)
+            if (SensorType == Globals.OTHER)
             {
                 retVal = Globals.DoubleToSetpoint(val, DecPlaces);
             }
@@ -931,7 +931,7 @@ namespace DE_1550
             {
                 retVal = Globals.DoubleToSetpoint(val, SensorType, SensorUnits);
             }
-            if (!ValidateSetpoint(retVal) && (SensorType == 12))
+            if (!ValidateSetpoint(retVal) && (SensorType == Globals.OTHER))
             {
                 retVal = SetLowSetpoint(LowOtherSensor);
             }
@@ -947,7 +947,7 @@ namespace DE_1550
         public string SetHighSetpoint(double val)
         {
             string retVal;
-            if (SensorType == 12)
+            if (SensorType == Globals.OTHER)
             {
                 retVal = Globals.DoubleToSetpoint(val, DecPlaces);
             }
@@ -955,7 +955,7 @@ namespace DE_1550
             {
                 retVal = Globals.DoubleToSetpoint(val, SensorType, SensorUnits);
             }
-            if (!ValidateSetpoint(retVal) && (SensorType == 12))
+            if (!ValidateSetpoint(retVal) && (SensorType == Globals.OTHER))
             {
                 retVal = SetHighSetpoint(HighOtherSensor);
             }
@@ -971,7 +971,7 @@ namespace DE_1550
         public void SetUnitsAndMask(int units)
         {
             SensorUnits = units;
-            if (SensorType != 12)
+            if (SensorType != Globals.OTHER)
             {
                 int startIdx, idx, cnt;
                 startIdx = comboBoxUnits.SelectedIndex;
@@ -1054,8 +1054,8 @@ namespace DE_1550
                 sp = sp.Substring(0, sp.Length - 1).Trim();
             }
             bool isDecimal;
-            double num;
-            isDecimal = Double.TryParse(sp, out num);
+            double value;
+            isDecimal = Double.TryParse(sp, out value);
             if (!isDecimal)
             {
                 return false;
@@ -1064,7 +1064,7 @@ namespace DE_1550
             {
                 double lowLimit;
                 double highLimit;
-                if(SensorType == 12)
+                if(SensorType == Globals.OTHER)
                 {
                     lowLimit = LowOtherSensor;
                     highLimit = HighOtherSensor;
@@ -1081,7 +1081,7 @@ namespace DE_1550
                     lowLimit = Globals.getSensorLowLimit(SensorType, SensorUnits);
                     highLimit = Globals.getSensorHighLimit(SensorType, SensorUnits);
                 }
-                if(num < lowLimit || num > highLimit)
+                if(value < lowLimit || value > highLimit)
                 {
                     return false;
                 }
@@ -1143,19 +1143,19 @@ namespace DE_1550
         {
             if (!ValidateSetpoint(maskedTextBoxLowSetpoint.Text))
             {
-                double temp1;
-                double temp2;
-                if(SensorType == 12)
+                double lowLimit;
+                double highLimit;
+                if(SensorType == Globals.OTHER)
                 {
-                    temp1 = LowOtherSensor;
-                    temp2 = HighOtherSensor;
+                    lowLimit = LowOtherSensor;
+                    highLimit = HighOtherSensor;
                 }
                 else
                 {
-                    temp1 = Globals.getSensorLowLimit(SensorType, SensorUnits);
-                    temp2 = Globals.getSensorHighLimit(SensorType, SensorUnits);
+                    lowLimit = Globals.getSensorLowLimit(SensorType, SensorUnits);
+                    highLimit = Globals.getSensorHighLimit(SensorType, SensorUnits);
                 }
-                string message = String.Format("Low setpoint must be in the range of {0} - {1}", temp1, temp2);
+                string message = String.Format("Low setpoint must be in the range of {0} - {1}", lowLimit, highLimit);
                 MessageBox.Show(message, "Invalid Setpoint", MessageBoxButtons.OK);
                 maskedTextBoxLowSetpoint.Focus();
             }
@@ -1185,19 +1185,19 @@ namespace DE_1550
         { 
             if (!ValidateSetpoint(maskedTextBoxHighSetpoint.Text))
             {
-                double temp1;
-                double temp2;
-                if (SensorType == 12)
+                double lowLimit;
+                double highLimit;
+                if (SensorType == Globals.OTHER)
                 {
-                    temp1 = LowOtherSensor;
-                    temp2 = HighOtherSensor;
+                    lowLimit = LowOtherSensor;
+                    highLimit = HighOtherSensor;
                 }
                 else
                 {
-                    temp1 = Globals.getSensorLowLimit(SensorType, SensorUnits);
-                    temp2 = Globals.getSensorHighLimit(SensorType, SensorUnits);
+                    lowLimit = Globals.getSensorLowLimit(SensorType, SensorUnits);
+                    highLimit = Globals.getSensorHighLimit(SensorType, SensorUnits);
                 }
-                string message = String.Format("High setpoint must be in the range of {0} - {1}", temp1, temp2);
+                string message = String.Format("High setpoint must be in the range of {0} - {1}", lowLimit, highLimit);
                 MessageBox.Show(message, "Invalid Setpoint", MessageBoxButtons.OK);
                 maskedTextBoxHighSetpoint.Focus();
             }
@@ -1375,16 +1375,16 @@ namespace DE_1550
             }
         }
 
-        private void comboBox_Leave(object sender, EventArgs e)
+        private void panel_Click(object sender, EventArgs e)
         {
             textBoxLabel.Focus();
         }
 
         private void EditChan_Leave(object sender, EventArgs e)
         {
-            if(channelType == 2)
+            if(channelType == Globals.CH_AI)
             {
-                if(SensorType == 12)
+                if(SensorType == Globals.OTHER)
                 {
                     checkOtherHigh();
                     checkOtherLow();
@@ -1394,7 +1394,7 @@ namespace DE_1550
                 checkLowSetpoint();
                 checkHighSetpoint();
             }
-            else if(channelType == 6)
+            else if(channelType == Globals.CH_SPEED)
             {
                 checkLowSetpoint();
                 checkHighSetpoint();
