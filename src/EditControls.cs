@@ -170,9 +170,9 @@ namespace DE_1550
         {
             switch (strat)
             {
-                case 0:
+                case Globals.MANUAL:
                     {
-                        ControlStrat = 0;
+                        ControlStrat = Globals.MANUAL;
                         radioButtonMan.Checked = true;
                         this.labelControlParams.Text = "Manual Control";
                         this.labelFieldSetpoint.Visible = false;
@@ -188,9 +188,9 @@ namespace DE_1550
                         this.labelOffS.Visible = false;
                     }
                     break;
-                case 1:
+                case Globals.AUTO_FIELD_SUCTION:
                     {
-                        ControlStrat = 1;
+                        ControlStrat = Globals.AUTO_FIELD_SUCTION;
                         radioButtonAuto1.Checked = true;
                         this.labelControlParams.Text = "Auto 1: Field/Suction";
                         this.labelFieldSetpoint.Visible = true;
@@ -206,9 +206,9 @@ namespace DE_1550
                         this.labelOffS.Visible = false;
                     }
                     break;
-                case 2:
+                case Globals.AUTO_TIMED:
                     {
-                        ControlStrat = 2;
+                        ControlStrat = Globals.AUTO_TIMED;
                         radioButtonAuto2.Checked = true;
                         this.labelControlParams.Text = "Auto 2: Timed";
                         this.labelFieldSetpoint.Visible = true;
@@ -224,9 +224,9 @@ namespace DE_1550
                         this.labelOffS.Visible = true;
                     }
                     break;
-                case 3:
+                case Globals.AUTO_DISCHARGE:
                     {
-                        ControlStrat = 3;
+                        ControlStrat = Globals.AUTO_DISCHARGE;
                         radioButtonAuto3.Checked = true;
                         this.labelControlParams.Text = "Auto 3: Discharge";
                         this.labelFieldSetpoint.Visible = true;
@@ -242,9 +242,9 @@ namespace DE_1550
                         this.labelOffS.Visible = false;
                     }
                     break;
-                case 4:
+                case Globals.AUTO_ALL:
                     {
-                        ControlStrat = 4;
+                        ControlStrat = Globals.AUTO_ALL;
                         radioButtonAuto4.Checked = true;
                         this.labelControlParams.Text = "Auto 4: All";
                         this.labelFieldSetpoint.Visible = true;
@@ -277,283 +277,238 @@ namespace DE_1550
 
         public void SetOnTime(int t)
         {
-            string tmp;
-
             if (t < 1)
                 t = 1;
             else if (t > 999)
                 t = 999;
 
             OnTime = t;
-            tmp = t.ToString("000");
-            maskedTextBoxOn.Text = tmp;
+            maskedTextBoxOn.Text = t.ToString("000");
         }
 
         public void SetOffTime(int t)
         {
-            string tmp;
-
             if (t < 1)
                 t = 1;
             else if (t > 999)
                 t = 999;
 
             OffTime = t;
-            tmp = t.ToString("000");
-            maskedTextBoxOff.Text = tmp;
+            maskedTextBoxOff.Text = t.ToString("000");
         }
         public void SetNonPIDLowSpeed(int speed)
         {
-            string tmp;
-
             if (speed < 0)
                 speed = 0;
             else if (speed > 9999)
                 speed = 9999;
 
             NonPIDLowSpeed = speed;
-            tmp = speed.ToString("0000");
-            maskedTextBoxLowRPM_NonPID.Text = tmp;
+            maskedTextBoxLowRPM_NonPID.Text = speed.ToString("0000");
         }
         public void SetNonPIDHiSpeed(int speed)
         {
-            string tmp;
-
             if (speed < 0)
                 speed = 0;
             else if (speed > 9999)
                 speed = 9999;
 
             NonPIDHiSpeed = speed;
-            tmp = speed.ToString("0000");
-            maskedTextBoxHiRPM_NonPID.Text = tmp;
+            maskedTextBoxHiRPM_NonPID.Text = speed.ToString("0000");
         }
         public void SetNonPIDLowCurrentOut(double current)
         {
-            string tmp;
-
             if (current < 4)
                 current = 4;
             else if (current > 20)
                 current = 20;
 
             NonPIDLowCurrent = System.Math.Round(current, 1); ;
-            tmp = NonPIDLowCurrent.ToString("00.0");
-            maskedTextBoxLowmA_NonPID.Text = tmp;
+            maskedTextBoxLowmA_NonPID.Text = NonPIDLowCurrent.ToString("00.0");
         }
         public void SetNonPIDHiCurrentOut(double current)
         {
-            string tmp;
-
             if (current < 4)
                 current = 4;
             else if (current > 20)
                 current = 20;
 
             NonPIDHiCurrent = System.Math.Round(current, 1); ;
-            tmp = NonPIDHiCurrent.ToString("00.0");
-            maskedTextBoxHimA_NonPID.Text = tmp;
+            maskedTextBoxHimA_NonPID.Text = NonPIDHiCurrent.ToString("00.0");
         }
 
         public void SetP(int p)
         {
-            string tmp;
-
             if (p < 1)
                 p = 1;
             else if (p > 999)
                 p = 999;
 
             P = p;
-            tmp = p.ToString("000");
-            maskedTextBoxP.Text = tmp;
+            maskedTextBoxP.Text = p.ToString("000");
         }
 
         public void SetI(int i)
         {
-            string tmp;
-
             if (i < 1)
                 i = 1;
             else if (i > 999)
                 i = 999;
           
             I = i;
-            tmp = i.ToString("000");
-            maskedTextBoxI.Text = tmp;
+            maskedTextBoxI.Text = i.ToString("000");
         }
 
         public void SetD(int d)
         {
-            string tmp;
-
             if (d < 1)
                 d = 1;
             else if (d > 999)
                 d = 999;
 
             D = d;
-            tmp = d.ToString("000");
-            maskedTextBoxD.Text = tmp;
+            maskedTextBoxD.Text = d.ToString("000");
         }
 
         public void SetIdle(int s)
         {
-            string tmp;
-
             if (s < 0)
                 s = 0;
             else if (s > 9999)
                 s = 9999;
 
             IdleSpeed = s;
-            tmp = s.ToString("0000");
-            maskedTextBoxIdle.Text = tmp;
+            maskedTextBoxIdle.Text = s.ToString("0000");
         }
 
         public void SetMinLoad(int s)
         {
-            string tmp;
-
             if (s < 0)
                 s = 0;
             else if (s > 9999)
                 s = 9999;
 
             MinLoadSpeed = s;
-            tmp = s.ToString("0000");
-            maskedTextBoxMinLoad.Text = tmp;
+            maskedTextBoxMinLoad.Text = s.ToString("0000");
         }
 
         public void SetRunSpeed(int s)
         {
-            string tmp;
-
             if (s < 0)
                 s = 0;
             else if (s > 9999)
                 s = 9999;
 
             RunSpeed = s;
-            tmp = s.ToString("0000");
-            maskedTextBoxRun.Text = tmp;
+            maskedTextBoxRun.Text = s.ToString("0000");
         }
 
         public void SetStableTime(int s)
         {
-            string tmp;
-
             if (s < 0)
                 s = 0;
             else if (s > 999)
                 s = 999;
 
             StableRunTime = s;
-            tmp = s.ToString("000");
-            maskedTextBoxStableTime.Text = tmp;
+            maskedTextBoxStableTime.Text = s.ToString("000");
         }
 
         public void SetStableSpeed(int s)
         {
-            string tmp;
-
             if (s < 0)
                 s = 0;
             else if (s > 9999)
                 s = 9999;
 
             StableRunSpeed = s;
-            tmp = s.ToString("0000");
-            maskedTextBoxStableRPM.Text = tmp;
+            maskedTextBoxStableRPM.Text = s.ToString("0000");
         }
 
-        public void SetPPR(int s)
+        public void SetPPR(int ppr)
         {
-            string tmp;
+            if (ppr < 1)
+                ppr = 1;
+            else if (ppr > 999)
+                ppr = 999;
 
-            if (s < 1)
-                s = 1;
-            else if (s > 999)
-                s = 999;
-
-            PPR = s;
-            tmp = s.ToString("000");
-            maskedTextBoxPPR.Text = tmp;
+            PPR = ppr;
+            maskedTextBoxPPR.Text = ppr.ToString("000");
         }
 
 
         public void SetFieldToStart(double val)
         {
-            int indexPos1, indexPos2, decPlaces;
-            string tmp1 = FieldLowRange.ToString();
-            string tmp2 = FieldHiRange.ToString();
-            indexPos1 = tmp1.IndexOf('.');
-            indexPos2 = tmp2.IndexOf('.');
-            if (indexPos1 == -1)
+            int lowIntDigits, hiIntDigits, decPlaces;
+            string lowText = FieldLowRange.ToString();
+            string hiText = FieldHiRange.ToString();
+            lowIntDigits = lowText.IndexOf('.');
+            hiIntDigits = hiText.IndexOf('.');
+            if (lowIntDigits == -1)
             {
                 if (FieldLowRange < 0)
-                    indexPos1 = 5;
+                    lowIntDigits = 5;
                 else
-                    indexPos1 = 4;
+                    lowIntDigits = 4;
             }
-            if (indexPos2 == -1)
+            if (hiIntDigits == -1)
             {
                 if (FieldHiRange < 0)
-                    indexPos2 = 5;
+                    hiIntDigits = 5;
                 else
-                    indexPos2 = 4;
+                    hiIntDigits = 4;
             }
             if (FieldLowRange < 0)
-                indexPos1--;
+                lowIntDigits--;
             if (FieldHiRange < 0)
-                indexPos2--;
-            if (indexPos1 > indexPos2)
-                decPlaces = 4 - indexPos1;
+                hiIntDigits--;
+            if (lowIntDigits > hiIntDigits)
+                decPlaces = 4 - lowIntDigits;
             else
-                decPlaces = 4 - indexPos2;
+                decPlaces = 4 - hiIntDigits;
 
-            string strTemp = Globals.DoubleToSetpoint(val, decPlaces);
-            if (ValidateSetpoint(strTemp, FieldLowRange, FieldHiRange))
+            string setpointText = Globals.DoubleToSetpoint(val, decPlaces);
+            if (ValidateSetpoint(setpointText, FieldLowRange, FieldHiRange))
             {
-                FieldToStart = strTemp;
+                FieldToStart = setpointText;
                 maskedTextBoxField.Text = FieldToStart;
             }
         }
 
         public void SetDischargeToStart(double val)
         {
-            int indexPos1, indexPos2, decPlaces;
-            string tmp1 = DischargeLowRange.ToString();
-            string tmp2 = DischargeHiRange.ToString();
-            indexPos1 = tmp1.IndexOf('.');
-            indexPos2 = tmp2.IndexOf('.');
-            if (indexPos1 == -1)
+            int lowIntDigits, hiIntDigits, decPlaces;
+            string lowText = DischargeLowRange.ToString();
+            string hiText = DischargeHiRange.ToString();
+            lowIntDigits = lowText.IndexOf('.');
+            hiIntDigits = hiText.IndexOf('.');
+            if (lowIntDigits == -1)
             {
                 if (DischargeLowRange < 0)
-                    indexPos1 = 5;
+                    lowIntDigits = 5;
                 else
-                    indexPos1 = 4;
+                    lowIntDigits = 4;
             }
-            if (indexPos2 == -1)
+            if (hiIntDigits == -1)
             {
                 if (DischargeHiRange < 0)
-                    indexPos2 = 5;
+                    hiIntDigits = 5;
                 else
-                    indexPos2 = 4;
+                    hiIntDigits = 4;
             }
             if (DischargeLowRange < 0)
-                indexPos1--;
+                lowIntDigits--;
             if (DischargeHiRange < 0)
-                indexPos2--;
-            if (indexPos1 > indexPos2)
-                decPlaces = 4 - indexPos1;
+                hiIntDigits--;
+            if (lowIntDigits > hiIntDigits)
+                decPlaces = 4 - lowIntDigits;
             else
-                decPlaces = 4 - indexPos2;
+                decPlaces = 4 - hiIntDigits;
 
-            string strTemp = Globals.DoubleToSetpoint(val, decPlaces);
-            if (ValidateSetpoint(strTemp, DischargeLowRange, DischargeHiRange))
+            string setpointText = Globals.DoubleToSetpoint(val, decPlaces);
+            if (ValidateSetpoint(setpointText, DischargeLowRange, DischargeHiRange))
             {
-                DischargeToStart = strTemp;
+                DischargeToStart = setpointText;
                 maskedTextBoxDischarge.Text = DischargeToStart;
             }
         }
@@ -566,10 +521,8 @@ namespace DE_1550
 
             if (strVal.IndexOf('.') == strVal.Length - 1)
                 strVal = strVal.Substring(0, strVal.Length - 1).Trim();
-            bool b;
             double d;
-            b = (double.TryParse(strVal, out d));
-            if (!b)
+            if (!double.TryParse(strVal, out d))
                 return false;
             if (d < lowRange || d > hiRange)
                 return false;
@@ -579,7 +532,7 @@ namespace DE_1550
 
         public void SetSpeedControl(int ctrl)
         {
-            if (ctrl == 0)   // Linear
+            if (ctrl == Globals.TARGET_SPEED_LINEAR)   // Linear
             {
                 SpeedCtrl = ctrl;
                 tableLayoutPanelLinearSpeedCtrl.Visible = true;
@@ -591,7 +544,7 @@ namespace DE_1550
             }
             else  // Fixed
             {
-                SpeedCtrl = 2;
+                SpeedCtrl = Globals.TARGET_SPEED_FIXED;
                 tableLayoutPanelLinearSpeedCtrl.Visible = false;
                 maskedTextBoxRun.Visible = true;
                 labelRun.Visible = true;
@@ -626,7 +579,7 @@ namespace DE_1550
                         break;
                 }
             }
-            maskedTextBoxFieldSetpoint.Mask = LinearMask[2];
+            maskedTextBoxFieldSetpoint.Mask = LinearMask[Ch22RefIdx];
             maskedTextBoxCh25.Mask = LinearMask[(LinearPermissiveCh < 8) ? LinearPermissiveCh : LinearPermissiveCh - 4];
         }
 
@@ -697,38 +650,26 @@ namespace DE_1550
 
         public void SetLinearVarLow(double low)
         {
-            string tmp;
-
             LinearVarLow = low;
-            tmp = low.ToString(LinearMask[LinearCtrlChan]);
-            maskedTextBoxLinearLowVar.Text = tmp;
+            maskedTextBoxLinearLowVar.Text = low.ToString(LinearMask[LinearCtrlChan]);
         }
 
         public void SetLinearVarHi(double hi)
         {
-            string tmp;
-
             LinearVarHi = hi;
-            tmp = hi.ToString(LinearMask[LinearCtrlChan]);
-            maskedTextBoxLinearHiVar.Text = tmp;
+            maskedTextBoxLinearHiVar.Text = hi.ToString(LinearMask[LinearCtrlChan]);
         }
 
         public void SetCh25Permissive(double p)
         {
-            string tmp;
-
             LinearCh25Permissive = p;
-            tmp = p.ToString(LinearMask[(LinearPermissiveCh < 8) ? LinearPermissiveCh : LinearPermissiveCh - 4]);
-            maskedTextBoxCh25.Text = tmp;
+            maskedTextBoxCh25.Text = p.ToString(LinearMask[(LinearPermissiveCh < 8) ? LinearPermissiveCh : LinearPermissiveCh - 4]);
         }
 
         public void SetFieldSetpoint(double sp)
         {
-            string tmp;
-
             FieldSetpoint = sp;
-            tmp = sp.ToString(LinearMask[Ch22RefIdx]);
-            maskedTextBoxFieldSetpoint.Text = tmp;
+            maskedTextBoxFieldSetpoint.Text = sp.ToString(LinearMask[Ch22RefIdx]);
         }
 
         public void SetLinearRPMLow(int low)
@@ -1030,15 +971,15 @@ namespace DE_1550
         private void radioButtonControlStrat_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButtonMan.Checked)
-                SetControlStrat(0);
+                SetControlStrat(Globals.MANUAL);
             else if (radioButtonAuto1.Checked)
-                SetControlStrat(1);
+                SetControlStrat(Globals.AUTO_FIELD_SUCTION);
             else if (radioButtonAuto2.Checked)
-                SetControlStrat(2);
+                SetControlStrat(Globals.AUTO_TIMED);
             else if (radioButtonAuto3.Checked)
-                SetControlStrat(3);
+                SetControlStrat(Globals.AUTO_DISCHARGE);
             else if (radioButtonAuto4.Checked)
-                SetControlStrat(4);
+                SetControlStrat(Globals.AUTO_ALL);
         }
 
         private void maskedTextBoxPPR_Leave(object sender, EventArgs e)
@@ -1068,9 +1009,9 @@ namespace DE_1550
         private void radioButtonSpeedStrat_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButtonFixedSpeed.Checked)
-                SetSpeedControl(2);
+                SetSpeedControl(Globals.TARGET_SPEED_FIXED);
             else if (radioButtonLinearSpeed.Checked)
-                SetSpeedControl(0);
+                SetSpeedControl(Globals.TARGET_SPEED_LINEAR);
         }
 
         private void comboBoxControllingCh_SelectedIndexChanged(object sender, EventArgs e)
