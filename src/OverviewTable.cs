@@ -384,16 +384,16 @@ namespace DE_1550
 
         private List<String> getLabels(string viewChanIdx, int homeOrView, int idx)
         {
-            int num;
+            int chanIdx;
             List<String> ret = new List<String>();
             ret.Add(" ");
             ret.Add(" ");
-            if (int.TryParse(viewChanIdx, out num))
+            if (int.TryParse(viewChanIdx, out chanIdx))
             {
-                if (num != 99 && (num < 50 || num > 55))
+                if (chanIdx != Globals.VIEW_PROC_RUNTIME_HRS && (chanIdx < 50 || chanIdx > 55))
                 {
-                    num = num - 8;
-                    ret[0] = config.Channels[num].GUIChannel + " " + config.Channels[num].Label.Trim();
+                    chanIdx = chanIdx - 8;
+                    ret[0] = config.Channels[chanIdx].GUIChannel + " " + config.Channels[chanIdx].Label.Trim();
                 }
                 else
                 {
@@ -439,7 +439,7 @@ namespace DE_1550
             }
             string spidconf;
             double loCur, hiCur, roundLoCur, roundHiCur;
-            int decimal2;
+            int decPlaces;
 
             tableUnit.Rows.Add(new Object[]{"",
                 "Site Name:",
@@ -522,7 +522,7 @@ namespace DE_1550
             // control mode
             switch (config.Controls.ControlStrat)
             {
-                case 0: // manual
+                case Globals.MANUAL: // manual
                     {
                         tableUnit.Rows.Add(new Object[]{"CONTROL STRATEGY:",
                             "Manual",
@@ -534,7 +534,7 @@ namespace DE_1550
                         break;
                     }
 
-                case 1: // auto1
+                case Globals.AUTO_FIELD_SUCTION: // auto1
                     {
                         tableUnit.Rows.Add(new Object[]{"CONTROL STRATEGY:",
                             "Auto 1 (Field/Suct)",
@@ -553,7 +553,7 @@ namespace DE_1550
                         break;
                     }
 
-                case 2: // auto2
+                case Globals.AUTO_TIMED: // auto2
                     {
                         tableUnit.Rows.Add(new Object[]{"CONTROL STRATEGY:",
                             "Auto 2 (Timed)",
@@ -572,7 +572,7 @@ namespace DE_1550
                         break;
                     }
 
-                case 3: // auto3
+                case Globals.AUTO_DISCHARGE: // auto3
                     {
                         tableUnit.Rows.Add(new Object[]{"CONTROL STRATEGY:",
                             "Auto 3 (Discharge)",
@@ -591,7 +591,7 @@ namespace DE_1550
                         break;
                     }
 
-                case 4: // auto4
+                case Globals.AUTO_ALL: // auto4
                     {
                         tableUnit.Rows.Add(new Object[]{"CONTROL STRATEGY:",
                             "Auto 4 (All)",
@@ -631,9 +631,9 @@ namespace DE_1550
                 });
 
             // speed control 
-            if (config.Controls.PIDControl == 0)
+            if (config.Controls.PIDControl == Globals.PID_CTRL)
             {
-                if (config.Controls.PIDConfig == 84)
+                if (config.Controls.PIDConfig == Globals.PID_DIRECT)
                 {
                     spidconf = "Direct Acting";
                 }
@@ -709,9 +709,9 @@ namespace DE_1550
                 config.Unit.PPR.ToString()
                 });
             // linear speed control
-            if (config.Controls.SpeedCtrlStrat == 0)
+            if (config.Controls.SpeedCtrlStrat == Globals.TARGET_SPEED_LINEAR)
             {
-                decimal2 = config.Channels[config.Controls.LinearSpeedCh + 8].DecPlaces;
+                decPlaces = config.Channels[config.Controls.LinearSpeedCh + 8].DecPlaces;
 
                 tableUnit.Rows.Add(new Object[]{});
 
@@ -726,14 +726,14 @@ namespace DE_1550
                 tableUnit.Rows.Add(new Object[]{"Control Ch:",
                     (20 + config.Controls.LinearSpeedCh).ToString(),
                     "Low Var:",
-                    Math.Round(config.Controls.LinearSpeedVarLow, decimal2),
+                    Math.Round(config.Controls.LinearSpeedVarLow, decPlaces),
                     "Low RPM:",
                     config.Controls.LinearSpeedRPMLow.ToString()
                     });
                 tableUnit.Rows.Add(new Object[]{"",
                     "",
                     "Hi Var:",
-                    Math.Round(config.Controls.LinearSpeedVarHi, decimal2),
+                    Math.Round(config.Controls.LinearSpeedVarHi, decPlaces),
                     "Hi RPM:",
                     config.Controls.LinearSpeedRPMHi.ToString()
                     });
@@ -779,7 +779,7 @@ namespace DE_1550
                     (i < 4 || i > 7)) // SPD 3 and 4 cards
                 {
                     // speed 1 and 2 cards only
-                    if (config.Channels[i].ChanType == 6)
+                    if (config.Channels[i].ChanType == Globals.CH_SPEED)
                     {
                         slowsp = Globals.DoubleToSetpoint(config.Channels[i].LowSafetySP, 0);
                         slowspc = config.Channels[i].LowInputClass + "   " + config.Channels[i].LowInputClassTime.ToString("000");
@@ -787,7 +787,7 @@ namespace DE_1550
                         shispc = config.Channels[i].HighInputClass + "   " + config.Channels[i].HighInputClassTime.ToString("000");
                         tableChannels.Rows.Add("Spd", "SPEED", "Speed RPM", slowsp, slowspc, shisp, shispc);
                     }
-                    else if (config.Channels[i].ChanType == 0) // digital ssensortype
+                    else if (config.Channels[i].ChanType == Globals.CH_DI) // digital ssensortype
                     {
                         spnumber = config.Channels[i].GUIChannel;
                         slabel = config.Channels[i].Label.Trim();
@@ -798,7 +798,7 @@ namespace DE_1550
                         shispc = " ";
                         tableChannels.Rows.Add(spnumber, slabel, ssensortype, slowsp, slowspc, shisp, shispc);
                     }
-                    else if (config.Channels[i].ChanType == 2) // analog sensortypes
+                    else if (config.Channels[i].ChanType == Globals.CH_AI) // analog sensortypes
                     {
                         spnumber = config.Channels[i].GUIChannel;
                         slabel = config.Channels[i].Label.Trim();
@@ -809,7 +809,7 @@ namespace DE_1550
                         shispc = config.Channels[i].HighInputClass + "   " + config.Channels[i].HighInputClassTime.ToString("000");
                         tableChannels.Rows.Add(spnumber, slabel, ssensortype, slowsp, slowspc, shisp, shispc);
 
-                        if (config.Channels[i].SensorType == 12) // other
+                        if (config.Channels[i].SensorType == Globals.OTHER) // other
                         {
                             sotherslow = Globals.DoubleToSetpoint(config.Channels[i].CalValLow, config.Channels[i].DecPlaces);
                             sotherslowOut = Globals.DoubleToSetpoint(config.Channels[i].CalValHigh, config.Channels[i].DecPlaces);
@@ -994,18 +994,18 @@ namespace DE_1550
                         {
                             // print column header background
                             e.Graphics.FillRectangle(new SolidBrush(Color.LightGray),
-                            new System.Drawing.Rectangle((int)arrColumnLefts[iCount], iTopMargin,
-                            (int)arrColumnWidths[iCount], (int)iHeaderHeight));
+                            new System.Drawing.Rectangle(arrColumnLefts[iCount], iTopMargin,
+                            arrColumnWidths[iCount], iHeaderHeight));
 
                             // print column header border
-                            e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle((int)arrColumnLefts[iCount],
-                            iTopMargin, (int)arrColumnWidths[iCount], (int)iHeaderHeight));
+                            e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle(arrColumnLefts[iCount],
+                            iTopMargin, arrColumnWidths[iCount], iHeaderHeight));
 
                             // prin the header text
                             e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font,
                                  new SolidBrush(GridCol.InheritedStyle.ForeColor),
-                                 new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
-                                 (int)arrColumnWidths[iCount], iHeaderHeight), strFormat);
+                                 new RectangleF(arrColumnLefts[iCount], iTopMargin,
+                                 arrColumnWidths[iCount], iHeaderHeight), strFormat);
                             iCount++;
                         }
                         bNewPage = false;
@@ -1020,14 +1020,14 @@ namespace DE_1550
                         if (Cel.Value != null) // cells can be empty
                         {
                             e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font,
-                            new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF((int)arrColumnLefts[iCount],
-                            (float)iTopMargin, (int)arrColumnWidths[iCount], (float)iCellHeight), strFormat);
+                            new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF(arrColumnLefts[iCount],
+                            (float)iTopMargin, arrColumnWidths[iCount], (float)iCellHeight), strFormat);
 
                         }
 
                         // draw the cell frames
-                        e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle((int)arrColumnLefts[iCount],
-                       iTopMargin, (int)arrColumnWidths[iCount], (int)iCellHeight));
+                        e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle(arrColumnLefts[iCount],
+                       iTopMargin, arrColumnWidths[iCount], iCellHeight));
 
                         iCount++;
                     }
@@ -1121,16 +1121,16 @@ namespace DE_1550
                             foreach (DataGridViewColumn GridCol in dataGridViewUnit.Columns)
                             {
                                 e.Graphics.FillRectangle(new SolidBrush(Color.LightGray),
-                                new System.Drawing.Rectangle((int)arrColumnLefts[iCount], iTopMargin,
-                                (int)arrColumnWidths[iCount], (int)iHeaderHeight));
+                                new System.Drawing.Rectangle(arrColumnLefts[iCount], iTopMargin,
+                                arrColumnWidths[iCount], iHeaderHeight));
 
-                                e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle((int)arrColumnLefts[iCount],
-                                iTopMargin, (int)arrColumnWidths[iCount], (int)iHeaderHeight));
+                                e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle(arrColumnLefts[iCount],
+                                iTopMargin, arrColumnWidths[iCount], iHeaderHeight));
 
                                 e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font,
                                      new SolidBrush(GridCol.InheritedStyle.ForeColor),
-                                     new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
-                                     (int)arrColumnWidths[iCount], iHeaderHeight), strFormat);
+                                     new RectangleF(arrColumnLefts[iCount], iTopMargin,
+                                     arrColumnWidths[iCount], iHeaderHeight), strFormat);
                                 iCount++;
                             }
                             bNewPage = false;
@@ -1145,13 +1145,13 @@ namespace DE_1550
                             if (Cel.Value != null)
                             {
                                 e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font,
-                                new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF((int)arrColumnLefts[iCount],
-                                (float)iTopMargin, (int)arrColumnWidths[iCount], (float)iCellHeight), strFormat);
+                                new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF(arrColumnLefts[iCount],
+                                (float)iTopMargin, arrColumnWidths[iCount], (float)iCellHeight), strFormat);
 
                             }
 
-                            e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle((int)arrColumnLefts[iCount],
-                           iTopMargin, (int)arrColumnWidths[iCount], (int)iCellHeight));
+                            e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle(arrColumnLefts[iCount],
+                           iTopMargin, arrColumnWidths[iCount], iCellHeight));
 
                             iCount++;
                         }
@@ -1242,16 +1242,16 @@ namespace DE_1550
                             foreach (DataGridViewColumn GridCol in dataGridViewProcScreens.Columns)
                             {
                                 e.Graphics.FillRectangle(new SolidBrush(Color.LightGray),
-                                new System.Drawing.Rectangle((int)arrColumnLefts[iCount], iTopMargin,
-                                (int)arrColumnWidths[iCount], (int)iHeaderHeight));
+                                new System.Drawing.Rectangle(arrColumnLefts[iCount], iTopMargin,
+                                arrColumnWidths[iCount], iHeaderHeight));
 
-                                e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle((int)arrColumnLefts[iCount],
-                                iTopMargin, (int)arrColumnWidths[iCount], (int)iHeaderHeight));
+                                e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle(arrColumnLefts[iCount],
+                                iTopMargin, arrColumnWidths[iCount], iHeaderHeight));
 
                                 e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font,
                                      new SolidBrush(GridCol.InheritedStyle.ForeColor),
-                                     new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
-                                     (int)arrColumnWidths[iCount], iHeaderHeight), strFormat);
+                                     new RectangleF(arrColumnLefts[iCount], iTopMargin,
+                                     arrColumnWidths[iCount], iHeaderHeight), strFormat);
                                 iCount++;
                             }
                             bNewPage = false;
@@ -1266,13 +1266,13 @@ namespace DE_1550
                             if (Cel.Value != null)
                             {
                                 e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font,
-                                new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF((int)arrColumnLefts[iCount],
-                                (float)iTopMargin, (int)arrColumnWidths[iCount], (float)iCellHeight), strFormat);
+                                new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF(arrColumnLefts[iCount],
+                                (float)iTopMargin, arrColumnWidths[iCount], (float)iCellHeight), strFormat);
 
                             }
 
-                            e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle((int)arrColumnLefts[iCount],
-                           iTopMargin, (int)arrColumnWidths[iCount], (int)iCellHeight));
+                            e.Graphics.DrawRectangle(Pens.Black, new System.Drawing.Rectangle(arrColumnLefts[iCount],
+                           iTopMargin, arrColumnWidths[iCount], iCellHeight));
 
                             iCount++;
                         }
