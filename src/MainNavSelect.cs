@@ -104,12 +104,12 @@ namespace DE_1550
                 //used to determine whether or not a connection was established
                 int response = Globals.serial.Connect();
 
-                if (response == 1)//connected succesfully
+                if (response == Globals.CONNECTED)//connected succesfully
                 {
                     Properties.Settings.Default.Save();
                     toolStripStatusLabelConnected.Text = String.Format("Connected on {0}", Globals.serial.Port);
                 }
-                else if (response == 2)//not connected on that port, correct COM port
+                else if (response == Globals.PORT_OPEN)//not connected on that port, correct COM port
                 {
                     Properties.Settings.Default.Save();
                     toolStripStatusLabelConnected.Text = "Not Connected";

@@ -126,7 +126,7 @@ namespace DE_1550
             var blankItem =
                 new ChanComboBoxItem(
                     "--NOT USED--", 
-                    999);
+                    Globals.VIEW_PROC_UNUSED);
                 for(var i = 0; i < HomeCount; ++i)
                 {
                     HomeLabelsFull_Str.Add(" NOT USED");
@@ -236,10 +236,10 @@ namespace DE_1550
 
                 if (this.channels[i].Serial == true && this.channels[i].Used == true)
                 {
-                    var label = this.channels[i].Label;
-                    var label2 = this.channels[i].Label;
-                    var itemHomes = new ChanComboBoxItem(label, chanIdx);
-                    var itemViews = new ChanComboBoxItem(label2, chanIdx);
+                    var homeLabel = this.channels[i].Label;
+                    var viewLabel = this.channels[i].Label;
+                    var itemHomes = new ChanComboBoxItem(homeLabel, chanIdx);
+                    var itemViews = new ChanComboBoxItem(viewLabel, chanIdx);
                                        
                     for (var j = 0; j < this.homeChannels_TextBox.Count; ++j)
                     {
@@ -249,7 +249,7 @@ namespace DE_1550
                         {
                             if(((ChanComboBoxItem)this.homeLabelsFull_Combo[j].Items[k]).ChanIdx == chanIdx)
                             {
-                                ((ChanComboBoxItem)this.homeLabelsFull_Combo[j].Items[k]).Label = label;
+                                ((ChanComboBoxItem)this.homeLabelsFull_Combo[j].Items[k]).Label = homeLabel;
                                 inserted = true;                                
                                 break;
                             }
@@ -275,7 +275,7 @@ namespace DE_1550
                         {
                             if (((ChanComboBoxItem)this.viewLabelsFull_Combo[j].Items[k]).ChanIdx == chanIdx)
                             {
-                                ((ChanComboBoxItem)this.viewLabelsFull_Combo[j].Items[k]).Label = label2;
+                                ((ChanComboBoxItem)this.viewLabelsFull_Combo[j].Items[k]).Label = viewLabel;
                                 inserted = true;
                                 break;
                             }
@@ -333,7 +333,7 @@ namespace DE_1550
                 }
                 if(!added)
                 {
-                    this.homeLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("RUNTIME HOURS", 99));
+                    this.homeLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("RUNTIME HOURS", Globals.VIEW_PROC_RUNTIME_HRS));
                     this.homeLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("REF. A", 50));
                     this.homeLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("REF. B", 51));
                     this.homeLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("REF. C", 52));
@@ -354,7 +354,7 @@ namespace DE_1550
                 }
                 if (!added)
                 {
-                    this.viewLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("RUNTIME HOURS", 99));
+                    this.viewLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("RUNTIME HOURS", Globals.VIEW_PROC_RUNTIME_HRS));
                     this.viewLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("REF. A", 50));
                     this.viewLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("REF. B", 51));
                     this.viewLabelsFull_Combo[j].Items.Add(new ChanComboBoxItem("REF. C", 52));
@@ -378,11 +378,11 @@ namespace DE_1550
             }
             else if(this.homeLabelsFull_Combo[idx].SelectedIndex == -1)
             {
-                this.SetHomeChannel(idx, 999);
+                this.SetHomeChannel(idx, Globals.VIEW_PROC_UNUSED);
                 this.homeLabelsShort_TextBox[idx].Text = "NOT USED";
                 this.HomeLabelsShort_Str[idx] = " NOT USED";
             }
-            else if (((ChanComboBoxItem)this.homeLabelsFull_Combo[idx].Items[this.homeLabelsFull_Combo[idx].SelectedIndex]).ChanIdx == 999)
+            else if (((ChanComboBoxItem)this.homeLabelsFull_Combo[idx].Items[this.homeLabelsFull_Combo[idx].SelectedIndex]).ChanIdx == Globals.VIEW_PROC_UNUSED)
             {
                 this.homeLabelsShort_TextBox[idx].Text = "NOT USED";
                 this.HomeLabelsShort_Str[idx] = " NOT USED";
@@ -411,11 +411,11 @@ namespace DE_1550
             }
             else if(this.viewLabelsFull_Combo[idx].SelectedIndex == -1)
             {
-                this.SetViewChannel(idx, 999);
+                this.SetViewChannel(idx, Globals.VIEW_PROC_UNUSED);
                 this.viewLabelsShort_TextBox[idx].Text = "NOT USED";
                 this.ViewLabelsShort_Str[idx] = " NOT USED";
             }
-            else if (((ChanComboBoxItem)this.viewLabelsFull_Combo[idx].Items[this.viewLabelsFull_Combo[idx].SelectedIndex]).ChanIdx == 999)
+            else if (((ChanComboBoxItem)this.viewLabelsFull_Combo[idx].Items[this.viewLabelsFull_Combo[idx].SelectedIndex]).ChanIdx == Globals.VIEW_PROC_UNUSED)
             {
                 this.viewLabelsShort_TextBox[idx].Text = "NOT USED";
                 this.ViewLabelsShort_Str[idx] = " NOT USED";
@@ -446,14 +446,14 @@ namespace DE_1550
             {
                 this.homeChannels_TextBox[homeIdx].Enabled = true;
 
-                if(chIdx == 999)
+                if(chIdx == Globals.VIEW_PROC_UNUSED)
                 {
                     this.homeChannels_TextBox[homeIdx].Text = " ";
                     this.HomeChannels_Str[homeIdx] = "Fx";
                 }
                 else
                 {
-                    if (chIdx != 99 
+                    if (chIdx != Globals.VIEW_PROC_RUNTIME_HRS 
                         && (chIdx < 50 || chIdx > 55))
                     {
                         this.homeChannels_TextBox[homeIdx].Text = this.channels[idx].GUIChannel;
@@ -478,14 +478,14 @@ namespace DE_1550
 
                         this.homeChannels_TextBox[homeIdx].Enabled = true;
 
-                        if(chIdx == 999)
+                        if(chIdx == Globals.VIEW_PROC_UNUSED)
                         {
                             this.homeChannels_TextBox[homeIdx].Text = " ";
                             this.HomeChannels_Str[homeIdx] = "Fx";
                         }
                         else
                         {
-                            if(chIdx != 99
+                            if(chIdx != Globals.VIEW_PROC_RUNTIME_HRS
                             && (chIdx < 50 || chIdx > 55))
                             {
                                 this.homeChannels_TextBox[homeIdx].Text = this.channels[idx].GUIChannel;
@@ -515,14 +515,14 @@ namespace DE_1550
             {
                 this.viewChannels_TextBox[viewIdx].Enabled = true;
 
-                if(chIdx == 999)
+                if(chIdx == Globals.VIEW_PROC_UNUSED)
                 {
                     this.viewChannels_TextBox[viewIdx].Text = " ";                    
                     this.ViewChannels_Str[viewIdx] = "Fx";
                 }
                 else
                 {
-                    if (chIdx != 99 
+                    if (chIdx != Globals.VIEW_PROC_RUNTIME_HRS 
                         && (chIdx < 50 || chIdx > 55))
                     {
                         this.viewChannels_TextBox[viewIdx].Text = this.channels[idx].GUIChannel;
@@ -547,14 +547,14 @@ namespace DE_1550
 
                         this.viewChannels_TextBox[viewIdx].Enabled = true;
 
-                        if(chIdx == 999)
+                        if(chIdx == Globals.VIEW_PROC_UNUSED)
                         {
                             this.viewChannels_TextBox[viewIdx].Text = " ";                            
                             this.ViewChannels_Str[viewIdx] = "Fx";
                         }
                         else
                         {
-                            if (chIdx != 99
+                            if (chIdx != Globals.VIEW_PROC_RUNTIME_HRS
                                 && (chIdx < 50 || chIdx > 55))
                             {
                                 this.viewChannels_TextBox[viewIdx].Text = this.channels[idx].GUIChannel;
