@@ -327,26 +327,23 @@ namespace DE_1550
                                         //validation phase
                                         //the validation phase extracts the file as a configFromUnit object and compares it to the current config object
                                         Globals.serial.DEAwake();
-                                        if (configFromUnit.loadFromUnit())
+                                        bool verified = configFromUnit.loadFromUnit();
+                                        if (verified)
                                         {
 
                                             configFromUnit.WriteDispLines();
                                             configFromUnit.WriteTermLines();
                                             configFromUnit.WriteAFRLines();
 
-                                            if (configFromUnit.compareWith(config))
-                                            {
-                                                toolStripStatusLabelProgramming.Text = "Programmed";
-                                                MessageBox.Show("DE-1550 successfully programmed.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                            }
-                                            else//validation error
-                                            {
-                                                Globals.serial.DESleep();
-                                                toolStripStatusLabelProgramming.Text = "Failed to Verify";
-                                                MessageBox.Show("Unable to verify memory on DE-1550. Please ensure proper setup and try reprogramming. If problem continues, please contact support.", "Programming Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                            }
+                                            verified = configFromUnit.compareWith(config);
                                         }
-                                        else//could not read the unit back
+
+                                        if (verified)
+                                        {
+                                            toolStripStatusLabelProgramming.Text = "Programmed";
+                                            MessageBox.Show("DE-1550 successfully programmed.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        }
+                                        else//validation error, or could not read the unit back
                                         {
                                             Globals.serial.DESleep();
                                             toolStripStatusLabelProgramming.Text = "Failed to Verify";
