@@ -331,5 +331,21 @@ namespace DE_1550
         {
             CopyEditsToConfig();
         }
+
+        //Mono's activation (after a field's message box) selects the form's ActiveControl; for a field in an editor
+        //that is the editor, and selecting it fires the field's Leave, and so its message, again: make the
+        //innermost active field the form's ActiveControl first, which fires no event
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_ACTIVATE = 0x0006;
+            if (m.Msg == WM_ACTIVATE && m.WParam != IntPtr.Zero && Type.GetType("Mono.Runtime") != null)
+            {
+                System.Windows.Forms.Control active = ActiveControl;
+                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                    active = ((ContainerControl)active).ActiveControl;
+                ActiveControl = active;
+            }
+            base.WndProc(ref m);
+        }
     }
 }
